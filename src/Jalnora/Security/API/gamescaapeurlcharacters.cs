@@ -2,6 +2,7 @@ using GeneXus;
 using System;
 using GeneXus.Application;
 using GeneXus.Utils;
+using GeneXus.Procedure;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using System.Threading;

@@ -1,4 +1,5 @@
 using System;
+using System.Data;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
@@ -8,6 +9,119 @@ using GeneXus.Search;
 
 namespace Jalnora.Security.API {
 	public partial class importrepository__default : GeneXus.Data.NTier.DataStoreHelperBase, IDataStoreHelper {
+		/// <summary>
+		/// One cursor per CursorDef, in the same index order. SELECT statements get a ForEachCursor;
+		/// INSERT and UPDATE statements get an UpdateCursor.
+		/// </summary>
+		public ICursor[] getCursors( )
+		{
+			cursorDefinitions();
+			return new Cursor[] {
+			 new ForEachCursor(def[0])
+			,new ForEachCursor(def[1])
+			,new UpdateCursor(def[2])
+			,new UpdateCursor(def[3])
+			,new UpdateCursor(def[4])
+			,new ForEachCursor(def[5])
+			,new ForEachCursor(def[6])
+			,new UpdateCursor(def[7])
+			,new UpdateCursor(def[8])
+			,new ForEachCursor(def[9])
+			,new UpdateCursor(def[10])
+			,new ForEachCursor(def[11])
+			,new UpdateCursor(def[12])
+			,new ForEachCursor(def[13])
+			,new UpdateCursor(def[14])
+			,new UpdateCursor(def[15])
+			,new UpdateCursor(def[16])
+			,new ForEachCursor(def[17])
+			,new UpdateCursor(def[18])
+			,new UpdateCursor(def[19])
+			,new ForEachCursor(def[20])
+			,new UpdateCursor(def[21])
+			,new UpdateCursor(def[22])
+			,new UpdateCursor(def[23])
+			,new ForEachCursor(def[24])
+			,new UpdateCursor(def[25])
+			,new UpdateCursor(def[26])
+			,new ForEachCursor(def[27])
+			,new ForEachCursor(def[28])
+			,new UpdateCursor(def[29])
+			,new ForEachCursor(def[30])
+			,new UpdateCursor(def[31])
+			,new UpdateCursor(def[32])
+			,new ForEachCursor(def[33])
+			,new ForEachCursor(def[34])
+			,new ForEachCursor(def[35])
+			,new UpdateCursor(def[36])
+			,new ForEachCursor(def[37])
+			,new ForEachCursor(def[38])
+			,new ForEachCursor(def[39])
+			,new UpdateCursor(def[40])
+			,new UpdateCursor(def[41])
+			,new UpdateCursor(def[42])
+			,new UpdateCursor(def[43])
+			,new UpdateCursor(def[44])
+			,new ForEachCursor(def[45])
+			,new UpdateCursor(def[46])
+			,new UpdateCursor(def[47])
+			,new ForEachCursor(def[48])
+			,new UpdateCursor(def[49])
+			,new UpdateCursor(def[50])
+			,new UpdateCursor(def[51])
+			,new ForEachCursor(def[52])
+			,new UpdateCursor(def[53])
+			,new UpdateCursor(def[54])
+			,new UpdateCursor(def[55])
+			,new UpdateCursor(def[56])
+			,new UpdateCursor(def[57])
+			,new ForEachCursor(def[58])
+			,new ForEachCursor(def[59])
+			,new UpdateCursor(def[60])
+			,new UpdateCursor(def[61])
+			,new UpdateCursor(def[62])
+			,new ForEachCursor(def[63])
+			,new UpdateCursor(def[64])
+			,new ForEachCursor(def[65])
+			,new UpdateCursor(def[66])
+			,new UpdateCursor(def[67])
+			,new UpdateCursor(def[68])
+			,new UpdateCursor(def[69])
+			,new ForEachCursor(def[70])
+			,new UpdateCursor(def[71])
+			,new ForEachCursor(def[72])
+			,new UpdateCursor(def[73])
+			,new UpdateCursor(def[74])
+			,new ForEachCursor(def[75])
+			,new UpdateCursor(def[76])
+			,new UpdateCursor(def[77])
+			,new ForEachCursor(def[78])
+			,new UpdateCursor(def[79])
+			,new ForEachCursor(def[80])
+			,new ForEachCursor(def[81])
+			,new UpdateCursor(def[82])
+			,new UpdateCursor(def[83])
+			,new UpdateCursor(def[84])
+			,new ForEachCursor(def[85])
+			,new ForEachCursor(def[86])
+			,new ForEachCursor(def[87])
+			,new ForEachCursor(def[88])
+			,new ForEachCursor(def[89])
+			,new ForEachCursor(def[90])
+			,new UpdateCursor(def[91])
+			,new UpdateCursor(def[92])
+			,new UpdateCursor(def[93])
+			,new UpdateCursor(def[94])
+			,new UpdateCursor(def[95])
+			,new ForEachCursor(def[96])
+			,new ForEachCursor(def[97])
+			,new UpdateCursor(def[98])
+			,new ForEachCursor(def[99])
+			};
+		}
+
+		private static CursorDef[] def;
+
 		private void cursorDefinitions()
 		{
 			// The cursor table is built only on the first call, while def is still null. Later
@@ -1080,6 +1194,2342 @@ namespace Jalnora.Security.API {
 						,new CursorDef("P00DJ101", "SELECT \"APPPRMGUID\", \"APPID\", \"REPID\", \"APPPRMNAME\" FROM \"APPPERMISSION\" WHERE (\"REPID\" = ? and \"APPID\" = ?) AND (\"APPPRMGUID\" <> ?) ORDER BY \"REPID\", \"APPID\" ", false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,cmdBufferP00DJ101,100, GxCacheFrequency.OFF ,false,false )
 					};
 			}
+		}
+
+		/// <summary>
+		/// Copies one fetched row into the buffers that initialize() lists for the statement, in
+		/// SELECT column order. A null flag buffer follows the value buffer of a nullable column.
+		/// </summary>
+		public void getResults( int cursor ,
+		                        IFieldGetter rslt ,
+		                        Object[] buf )
+		{
+			switch ( cursor )
+			{
+				case 0 :
+					((string[]) buf[0])[0] = rslt.getString(1, 40);
+					return;
+				case 1 :
+					((string[]) buf[0])[0] = rslt.getString(1, 40);
+					((int[]) buf[1])[0] = rslt.getInt(2);
+					((string[]) buf[2])[0] = rslt.getString(3, 60);
+					((string[]) buf[3])[0] = rslt.getString(4, 60);
+					((bool[]) buf[4])[0] = rslt.getBool(5);
+					((bool[]) buf[5])[0] = rslt.getBool(6);
+					((bool[]) buf[6])[0] = rslt.getBool(7);
+					((string[]) buf[7])[0] = rslt.getString(8, 60);
+					((bool[]) buf[8])[0] = rslt.wasNull(8);
+					((string[]) buf[9])[0] = rslt.getString(9, 6);
+					((string[]) buf[10])[0] = rslt.getString(10, 20);
+					((string[]) buf[11])[0] = rslt.getString(11, 20);
+					((bool[]) buf[12])[0] = rslt.getBool(12);
+					((bool[]) buf[13])[0] = rslt.getBool(13);
+					((string[]) buf[14])[0] = rslt.getString(14, 1);
+					((short[]) buf[15])[0] = rslt.getShort(15);
+					((string[]) buf[16])[0] = rslt.getString(16, 6);
+					((short[]) buf[17])[0] = rslt.getShort(17);
+					((short[]) buf[18])[0] = rslt.getShort(18);
+					((short[]) buf[19])[0] = rslt.getShort(19);
+					((short[]) buf[20])[0] = rslt.getShort(20);
+					((short[]) buf[21])[0] = rslt.getShort(21);
+					((string[]) buf[22])[0] = rslt.getString(22, 254);
+					((bool[]) buf[23])[0] = rslt.wasNull(22);
+					((short[]) buf[24])[0] = rslt.getShort(23);
+					((string[]) buf[25])[0] = rslt.getString(24, 40);
+					((bool[]) buf[26])[0] = rslt.wasNull(24);
+					((long[]) buf[27])[0] = rslt.getLong(25);
+					((bool[]) buf[28])[0] = rslt.wasNull(25);
+					((long[]) buf[29])[0] = rslt.getLong(26);
+					((bool[]) buf[30])[0] = rslt.wasNull(26);
+					((int[]) buf[31])[0] = rslt.getInt(27);
+					((bool[]) buf[32])[0] = rslt.wasNull(27);
+					((bool[]) buf[33])[0] = rslt.getBool(28);
+					((bool[]) buf[34])[0] = rslt.getBool(29);
+					((bool[]) buf[35])[0] = rslt.getBool(30);
+					((bool[]) buf[36])[0] = rslt.getBool(31);
+					((bool[]) buf[37])[0] = rslt.getBool(32);
+					((bool[]) buf[38])[0] = rslt.getBool(33);
+					((bool[]) buf[39])[0] = rslt.getBool(34);
+					((bool[]) buf[40])[0] = rslt.getBool(35);
+					((bool[]) buf[41])[0] = rslt.getBool(36);
+					((bool[]) buf[42])[0] = rslt.getBool(37);
+					((bool[]) buf[43])[0] = rslt.getBool(38);
+					((bool[]) buf[44])[0] = rslt.getBool(39);
+					((bool[]) buf[45])[0] = rslt.getBool(40);
+					((bool[]) buf[46])[0] = rslt.getBool(41);
+					((bool[]) buf[47])[0] = rslt.getBool(42);
+					((string[]) buf[48])[0] = rslt.getString(43, 60);
+					return;
+				case 5 :
+					((int[]) buf[0])[0] = rslt.getInt(1);
+					((string[]) buf[1])[0] = rslt.getString(2, 120);
+					return;
+				case 6 :
+					((string[]) buf[0])[0] = rslt.getString(1, 100);
+					((int[]) buf[1])[0] = rslt.getInt(2);
+					((string[]) buf[2])[0] = rslt.getString(3, 120);
+					return;
+				case 9 :
+					((short[]) buf[0])[0] = rslt.getShort(1);
+					((string[]) buf[1])[0] = rslt.getString(2, 60);
+					((bool[]) buf[2])[0] = rslt.wasNull(2);
+					((string[]) buf[3])[0] = rslt.getString(3, 60);
+					((bool[]) buf[4])[0] = rslt.wasNull(3);
+					return;
+				case 11 :
+					((short[]) buf[0])[0] = rslt.getShort(1);
+					((string[]) buf[1])[0] = rslt.getString(2, 60);
+					((string[]) buf[2])[0] = rslt.getString(3, 60);
+					return;
+				case 13 :
+					((int[]) buf[0])[0] = rslt.getInt(1);
+					((string[]) buf[1])[0] = rslt.getString(2, 60);
+					((string[]) buf[2])[0] = rslt.getString(3, 30);
+					((string[]) buf[3])[0] = rslt.getString(4, 30);
+					((bool[]) buf[4])[0] = rslt.getBool(5);
+					((string[]) buf[5])[0] = rslt.getString(6, 120);
+					((bool[]) buf[6])[0] = rslt.wasNull(6);
+					return;
+				case 17 :
+					((string[]) buf[0])[0] = rslt.getString(1, 40);
+					((int[]) buf[1])[0] = rslt.getInt(2);
+					((int[]) buf[2])[0] = rslt.getInt(3);
+					((short[]) buf[3])[0] = rslt.getShort(4);
+					((int[]) buf[4])[0] = rslt.getInt(5);
+					((int[]) buf[5])[0] = rslt.getInt(6);
+					((short[]) buf[6])[0] = rslt.getShort(7);
+					((short[]) buf[7])[0] = rslt.getShort(8);
+					((short[]) buf[8])[0] = rslt.getShort(9);
+					((short[]) buf[9])[0] = rslt.getShort(10);
+					((short[]) buf[10])[0] = rslt.getShort(11);
+					((short[]) buf[11])[0] = rslt.getShort(12);
+					((short[]) buf[12])[0] = rslt.getShort(13);
+					((string[]) buf[13])[0] = rslt.getString(14, 254);
+					((bool[]) buf[14])[0] = rslt.wasNull(14);
+					((string[]) buf[15])[0] = rslt.getString(15, 254);
+					((bool[]) buf[16])[0] = rslt.wasNull(15);
+					return;
+				case 20 :
+					((string[]) buf[0])[0] = rslt.getString(1, 40);
+					((int[]) buf[1])[0] = rslt.getInt(2);
+					((long[]) buf[2])[0] = rslt.getLong(3);
+					((string[]) buf[3])[0] = rslt.getVarchar(4);
+					((bool[]) buf[4])[0] = rslt.wasNull(4);
+					((string[]) buf[5])[0] = rslt.getString(5, 254);
+					((bool[]) buf[6])[0] = rslt.wasNull(5);
+					((string[]) buf[7])[0] = rslt.getString(6, 254);
+					((bool[]) buf[8])[0] = rslt.wasNull(6);
+					((int[]) buf[9])[0] = rslt.getInt(7);
+					((bool[]) buf[10])[0] = rslt.wasNull(7);
+					return;
+				case 24 :
+					((string[]) buf[0])[0] = rslt.getString(1, 9);
+					((string[]) buf[1])[0] = rslt.getString(2, 120);
+					((string[]) buf[2])[0] = rslt.getString(3, 3);
+					return;
+				case 27 :
+					((int[]) buf[0])[0] = rslt.getInt(1);
+					((string[]) buf[1])[0] = rslt.getString(2, 9);
+					return;
+				case 28 :
+					((string[]) buf[0])[0] = rslt.getString(1, 40);
+					((string[]) buf[1])[0] = rslt.getVarchar(2);
+					((bool[]) buf[2])[0] = rslt.wasNull(2);
+					((string[]) buf[3])[0] = rslt.getString(3, 60);
+					((string[]) buf[4])[0] = rslt.getVarchar(4);
+					((string[]) buf[5])[0] = rslt.getString(5, 60);
+					((string[]) buf[6])[0] = rslt.getVarchar(6);
+					((string[]) buf[7])[0] = rslt.getVarchar(7);
+					((bool[]) buf[8])[0] = rslt.wasNull(7);
+					((string[]) buf[9])[0] = rslt.getString(8, 60);
+					((bool[]) buf[10])[0] = rslt.wasNull(8);
+					((string[]) buf[11])[0] = rslt.getString(9, 60);
+					((bool[]) buf[12])[0] = rslt.wasNull(9);
+					((DateTime[]) buf[13])[0] = rslt.getGXDateTime(10);
+					((bool[]) buf[14])[0] = rslt.wasNull(10);
+					((string[]) buf[15])[0] = rslt.getString(11, 1);
+					((string[]) buf[16])[0] = rslt.getVarchar(12);
+					((bool[]) buf[17])[0] = rslt.wasNull(12);
+					((string[]) buf[18])[0] = rslt.getVarchar(13);
+					((bool[]) buf[19])[0] = rslt.wasNull(13);
+					((string[]) buf[20])[0] = rslt.getString(14, 254);
+					((bool[]) buf[21])[0] = rslt.wasNull(14);
+					((string[]) buf[22])[0] = rslt.getString(15, 254);
+					((bool[]) buf[23])[0] = rslt.wasNull(15);
+					((string[]) buf[24])[0] = rslt.getString(16, 254);
+					((bool[]) buf[25])[0] = rslt.wasNull(16);
+					((string[]) buf[26])[0] = rslt.getString(17, 254);
+					((bool[]) buf[27])[0] = rslt.wasNull(17);
+					((string[]) buf[28])[0] = rslt.getString(18, 254);
+					((bool[]) buf[29])[0] = rslt.wasNull(18);
+					((string[]) buf[30])[0] = rslt.getString(19, 9);
+					((bool[]) buf[31])[0] = rslt.wasNull(19);
+					((string[]) buf[32])[0] = rslt.getString(20, 60);
+					((bool[]) buf[33])[0] = rslt.wasNull(20);
+					((string[]) buf[34])[0] = rslt.getString(21, 3);
+					((bool[]) buf[35])[0] = rslt.wasNull(21);
+					((string[]) buf[36])[0] = rslt.getString(22, 60);
+					((bool[]) buf[37])[0] = rslt.wasNull(22);
+					((bool[]) buf[38])[0] = rslt.getBool(23);
+					((string[]) buf[39])[0] = rslt.getVarchar(24);
+					((bool[]) buf[40])[0] = rslt.wasNull(24);
+					return;
+				case 30 :
+					((int[]) buf[0])[0] = rslt.getInt(1);
+					((int[]) buf[1])[0] = rslt.getInt(2);
+					((string[]) buf[2])[0] = rslt.getString(3, 254);
+					((bool[]) buf[3])[0] = rslt.wasNull(3);
+					((string[]) buf[4])[0] = rslt.getString(4, 254);
+					((bool[]) buf[5])[0] = rslt.wasNull(4);
+					return;
+				case 33 :
+					((int[]) buf[0])[0] = rslt.getInt(1);
+					((short[]) buf[1])[0] = rslt.getShort(2);
+					((int[]) buf[2])[0] = rslt.getInt(3);
+					return;
+				case 34 :
+					((long[]) buf[0])[0] = rslt.getLong(1);
+					((string[]) buf[1])[0] = rslt.getString(2, 254);
+					((bool[]) buf[2])[0] = rslt.wasNull(2);
+					((int[]) buf[3])[0] = rslt.getInt(3);
+					return;
+				case 35 :
+					((string[]) buf[0])[0] = rslt.getString(1, 40);
+					((int[]) buf[1])[0] = rslt.getInt(2);
+					((int[]) buf[2])[0] = rslt.getInt(3);
+					((bool[]) buf[3])[0] = rslt.wasNull(3);
+					((long[]) buf[4])[0] = rslt.getLong(4);
+					((bool[]) buf[5])[0] = rslt.wasNull(4);
+					((int[]) buf[6])[0] = rslt.getInt(5);
+					((bool[]) buf[7])[0] = rslt.wasNull(5);
+					((string[]) buf[8])[0] = rslt.getString(6, 254);
+					((bool[]) buf[9])[0] = rslt.wasNull(6);
+					return;
+				case 37 :
+					((int[]) buf[0])[0] = rslt.getInt(1);
+					((long[]) buf[1])[0] = rslt.getLong(2);
+					((long[]) buf[2])[0] = rslt.getLong(3);
+					return;
+				case 38 :
+					((int[]) buf[0])[0] = rslt.getInt(1);
+					((string[]) buf[1])[0] = rslt.getString(2, 40);
+					((long[]) buf[2])[0] = rslt.getLong(3);
+					((string[]) buf[3])[0] = rslt.getVarchar(4);
+					((bool[]) buf[4])[0] = rslt.wasNull(4);
+					return;
+				case 39 :
+					((int[]) buf[0])[0] = rslt.getInt(1);
+					((string[]) buf[1])[0] = rslt.getString(2, 40);
+					((long[]) buf[2])[0] = rslt.getLong(3);
+					((string[]) buf[3])[0] = rslt.getString(4, 60);
+					((string[]) buf[4])[0] = rslt.getString(5, 254);
+					((bool[]) buf[5])[0] = rslt.wasNull(5);
+					((string[]) buf[6])[0] = rslt.getString(6, 254);
+					((bool[]) buf[7])[0] = rslt.wasNull(6);
+					((long[]) buf[8])[0] = rslt.getLong(7);
+					((bool[]) buf[9])[0] = rslt.wasNull(7);
+					((string[]) buf[10])[0] = rslt.getString(8, 254);
+					((bool[]) buf[11])[0] = rslt.wasNull(8);
+					((string[]) buf[12])[0] = rslt.getString(9, 254);
+					((bool[]) buf[13])[0] = rslt.wasNull(9);
+					((long[]) buf[14])[0] = rslt.getLong(10);
+					((bool[]) buf[15])[0] = rslt.wasNull(10);
+					((long[]) buf[16])[0] = rslt.getLong(11);
+					((bool[]) buf[17])[0] = rslt.wasNull(11);
+					((bool[]) buf[18])[0] = rslt.getBool(12);
+					((bool[]) buf[19])[0] = rslt.getBool(13);
+					((int[]) buf[20])[0] = rslt.getInt(14);
+					((bool[]) buf[21])[0] = rslt.getBool(15);
+					((string[]) buf[22])[0] = rslt.getString(16, 40);
+					((bool[]) buf[23])[0] = rslt.wasNull(16);
+					((string[]) buf[24])[0] = rslt.getString(17, 120);
+					((bool[]) buf[25])[0] = rslt.wasNull(17);
+					((string[]) buf[26])[0] = rslt.getVarchar(18);
+					((bool[]) buf[27])[0] = rslt.wasNull(18);
+					((string[]) buf[28])[0] = rslt.getVarchar(19);
+					((bool[]) buf[29])[0] = rslt.wasNull(19);
+					((string[]) buf[30])[0] = rslt.getVarchar(20);
+					((bool[]) buf[31])[0] = rslt.wasNull(20);
+					((DateTime[]) buf[32])[0] = rslt.getGXDateTime(21);
+					((bool[]) buf[33])[0] = rslt.wasNull(21);
+					((bool[]) buf[34])[0] = rslt.getBool(22);
+					((bool[]) buf[35])[0] = rslt.wasNull(22);
+					((bool[]) buf[36])[0] = rslt.getBool(23);
+					((bool[]) buf[37])[0] = rslt.wasNull(23);
+					((bool[]) buf[38])[0] = rslt.getBool(24);
+					((bool[]) buf[39])[0] = rslt.wasNull(24);
+					((string[]) buf[40])[0] = rslt.getVarchar(25);
+					((bool[]) buf[41])[0] = rslt.wasNull(25);
+					((bool[]) buf[42])[0] = rslt.getBool(26);
+					((bool[]) buf[43])[0] = rslt.getBool(27);
+					((string[]) buf[44])[0] = rslt.getString(28, 32);
+					((string[]) buf[45])[0] = rslt.getString(29, 40);
+					((bool[]) buf[46])[0] = rslt.wasNull(29);
+					((short[]) buf[47])[0] = rslt.getShort(30);
+					((long[]) buf[48])[0] = rslt.getLong(31);
+					((bool[]) buf[49])[0] = rslt.wasNull(31);
+					return;
+				case 45 :
+					((int[]) buf[0])[0] = rslt.getInt(1);
+					((long[]) buf[1])[0] = rslt.getLong(2);
+					((string[]) buf[2])[0] = rslt.getString(3, 40);
+					((long[]) buf[3])[0] = rslt.getLong(4);
+					((string[]) buf[4])[0] = rslt.getString(5, 40);
+					((string[]) buf[5])[0] = rslt.getString(6, 120);
+					((int[]) buf[6])[0] = rslt.getInt(7);
+					((bool[]) buf[7])[0] = rslt.wasNull(7);
+					((string[]) buf[8])[0] = rslt.getString(8, 120);
+					((bool[]) buf[9])[0] = rslt.wasNull(8);
+					((bool[]) buf[10])[0] = rslt.getBool(9);
+					((string[]) buf[11])[0] = rslt.getString(10, 254);
+					((bool[]) buf[12])[0] = rslt.wasNull(10);
+					((string[]) buf[13])[0] = rslt.getString(11, 60);
+					((bool[]) buf[14])[0] = rslt.wasNull(11);
+					((string[]) buf[15])[0] = rslt.getString(12, 120);
+					((bool[]) buf[16])[0] = rslt.wasNull(12);
+					((int[]) buf[17])[0] = rslt.getInt(13);
+					return;
+				case 48 :
+					((int[]) buf[0])[0] = rslt.getInt(1);
+					((long[]) buf[1])[0] = rslt.getLong(2);
+					((string[]) buf[2])[0] = rslt.getString(3, 40);
+					((string[]) buf[3])[0] = rslt.getString(4, 40);
+					((string[]) buf[4])[0] = rslt.getString(5, 254);
+					((string[]) buf[5])[0] = rslt.getString(6, 254);
+					((bool[]) buf[6])[0] = rslt.wasNull(6);
+					return;
+				case 52 :
+					((int[]) buf[0])[0] = rslt.getInt(1);
+					((long[]) buf[1])[0] = rslt.getLong(2);
+					((string[]) buf[2])[0] = rslt.getString(3, 40);
+					((string[]) buf[3])[0] = rslt.getString(4, 254);
+					((string[]) buf[4])[0] = rslt.getString(5, 40);
+					((bool[]) buf[5])[0] = rslt.getBool(6);
+					((string[]) buf[6])[0] = rslt.getString(7, 254);
+					((bool[]) buf[7])[0] = rslt.wasNull(7);
+					((string[]) buf[8])[0] = rslt.getString(8, 254);
+					((bool[]) buf[9])[0] = rslt.wasNull(8);
+					((long[]) buf[10])[0] = rslt.getLong(9);
+					((bool[]) buf[11])[0] = rslt.wasNull(9);
+					((string[]) buf[12])[0] = rslt.getString(10, 254);
+					((bool[]) buf[13])[0] = rslt.wasNull(10);
+					((string[]) buf[14])[0] = rslt.getString(11, 1);
+					((string[]) buf[15])[0] = rslt.getString(12, 40);
+					((bool[]) buf[16])[0] = rslt.wasNull(12);
+					return;
+				case 58 :
+					((int[]) buf[0])[0] = rslt.getInt(1);
+					((long[]) buf[1])[0] = rslt.getLong(2);
+					((string[]) buf[2])[0] = rslt.getString(3, 40);
+					((string[]) buf[3])[0] = rslt.getString(4, 40);
+					return;
+				case 59 :
+					((int[]) buf[0])[0] = rslt.getInt(1);
+					((long[]) buf[1])[0] = rslt.getLong(2);
+					((string[]) buf[2])[0] = rslt.getString(3, 40);
+					((long[]) buf[3])[0] = rslt.getLong(4);
+					((string[]) buf[4])[0] = rslt.getString(5, 40);
+					((string[]) buf[5])[0] = rslt.getString(6, 254);
+					((bool[]) buf[6])[0] = rslt.wasNull(6);
+					((string[]) buf[7])[0] = rslt.getString(7, 254);
+					((bool[]) buf[8])[0] = rslt.wasNull(7);
+					((long[]) buf[9])[0] = rslt.getLong(8);
+					return;
+				case 63 :
+					((string[]) buf[0])[0] = rslt.getString(1, 40);
+					((string[]) buf[1])[0] = rslt.getString(2, 60);
+					((int[]) buf[2])[0] = rslt.getInt(3);
+					((string[]) buf[3])[0] = rslt.getVarchar(4);
+					((bool[]) buf[4])[0] = rslt.wasNull(4);
+					((long[]) buf[5])[0] = rslt.getLong(5);
+					return;
+				case 65 :
+					((long[]) buf[0])[0] = rslt.getLong(1);
+					((long[]) buf[1])[0] = rslt.getLong(2);
+					((long[]) buf[2])[0] = rslt.getLong(3);
+					((int[]) buf[3])[0] = rslt.getInt(4);
+					((string[]) buf[4])[0] = rslt.getString(5, 40);
+					((string[]) buf[5])[0] = rslt.getString(6, 254);
+					((bool[]) buf[6])[0] = rslt.wasNull(6);
+					((string[]) buf[7])[0] = rslt.getString(7, 254);
+					((bool[]) buf[8])[0] = rslt.wasNull(7);
+					((string[]) buf[9])[0] = rslt.getString(8, 1);
+					((long[]) buf[10])[0] = rslt.getLong(9);
+					((bool[]) buf[11])[0] = rslt.wasNull(9);
+					((long[]) buf[12])[0] = rslt.getLong(10);
+					((bool[]) buf[13])[0] = rslt.wasNull(10);
+					((string[]) buf[14])[0] = rslt.getString(11, 40);
+					((bool[]) buf[15])[0] = rslt.wasNull(11);
+					((string[]) buf[16])[0] = rslt.getVarchar(12);
+					((bool[]) buf[17])[0] = rslt.wasNull(12);
+					((int[]) buf[18])[0] = rslt.getInt(13);
+					return;
+				case 70 :
+					((int[]) buf[0])[0] = rslt.getInt(1);
+					((long[]) buf[1])[0] = rslt.getLong(2);
+					((long[]) buf[2])[0] = rslt.getLong(3);
+					((string[]) buf[3])[0] = rslt.getString(4, 40);
+					((bool[]) buf[4])[0] = rslt.wasNull(4);
+					return;
+				case 72 :
+					((int[]) buf[0])[0] = rslt.getInt(1);
+					((string[]) buf[1])[0] = rslt.getString(2, 40);
+					((long[]) buf[2])[0] = rslt.getLong(3);
+					((string[]) buf[3])[0] = rslt.getString(4, 40);
+					((string[]) buf[4])[0] = rslt.getString(5, 254);
+					((string[]) buf[5])[0] = rslt.getString(6, 40);
+					((string[]) buf[6])[0] = rslt.getString(7, 1);
+					((bool[]) buf[7])[0] = rslt.getBool(8);
+					return;
+				case 75 :
+					((int[]) buf[0])[0] = rslt.getInt(1);
+					((long[]) buf[1])[0] = rslt.getLong(2);
+					((long[]) buf[2])[0] = rslt.getLong(3);
+					((string[]) buf[3])[0] = rslt.getString(4, 40);
+					((string[]) buf[4])[0] = rslt.getString(5, 254);
+					((string[]) buf[5])[0] = rslt.getString(6, 40);
+					((string[]) buf[6])[0] = rslt.getString(7, 1);
+					((bool[]) buf[7])[0] = rslt.getBool(8);
+					return;
+				case 78 :
+					((int[]) buf[0])[0] = rslt.getInt(1);
+					((string[]) buf[1])[0] = rslt.getString(2, 40);
+					((long[]) buf[2])[0] = rslt.getLong(3);
+					((long[]) buf[3])[0] = rslt.getLong(4);
+					((string[]) buf[4])[0] = rslt.getString(5, 40);
+					((bool[]) buf[5])[0] = rslt.wasNull(5);
+					return;
+				case 80 :
+					((long[]) buf[0])[0] = rslt.getLong(1);
+					((int[]) buf[1])[0] = rslt.getInt(2);
+					((string[]) buf[2])[0] = rslt.getString(3, 40);
+					return;
+				case 81 :
+					((long[]) buf[0])[0] = rslt.getLong(1);
+					((long[]) buf[1])[0] = rslt.getLong(2);
+					((string[]) buf[2])[0] = rslt.getString(3, 40);
+					((int[]) buf[3])[0] = rslt.getInt(4);
+					((string[]) buf[4])[0] = rslt.getString(5, 120);
+					((bool[]) buf[5])[0] = rslt.wasNull(5);
+					((string[]) buf[6])[0] = rslt.getString(6, 120);
+					((int[]) buf[7])[0] = rslt.getInt(7);
+					((bool[]) buf[8])[0] = rslt.wasNull(7);
+					((string[]) buf[9])[0] = rslt.getString(8, 120);
+					((bool[]) buf[10])[0] = rslt.wasNull(8);
+					((bool[]) buf[11])[0] = rslt.getBool(9);
+					((string[]) buf[12])[0] = rslt.getString(10, 254);
+					((bool[]) buf[13])[0] = rslt.wasNull(10);
+					((string[]) buf[14])[0] = rslt.getString(11, 60);
+					((bool[]) buf[15])[0] = rslt.wasNull(11);
+					((int[]) buf[16])[0] = rslt.getInt(12);
+					return;
+				case 85 :
+					((long[]) buf[0])[0] = rslt.getLong(1);
+					((long[]) buf[1])[0] = rslt.getLong(2);
+					((bool[]) buf[2])[0] = rslt.wasNull(2);
+					((string[]) buf[3])[0] = rslt.getString(3, 40);
+					((int[]) buf[4])[0] = rslt.getInt(4);
+					((string[]) buf[5])[0] = rslt.getString(5, 120);
+					((bool[]) buf[6])[0] = rslt.wasNull(5);
+					((int[]) buf[7])[0] = rslt.getInt(6);
+					((bool[]) buf[8])[0] = rslt.wasNull(6);
+					((string[]) buf[9])[0] = rslt.getString(7, 120);
+					((bool[]) buf[10])[0] = rslt.wasNull(7);
+					((bool[]) buf[11])[0] = rslt.getBool(8);
+					((bool[]) buf[12])[0] = rslt.wasNull(8);
+					((string[]) buf[13])[0] = rslt.getString(9, 254);
+					((bool[]) buf[14])[0] = rslt.wasNull(9);
+					((string[]) buf[15])[0] = rslt.getString(10, 60);
+					((bool[]) buf[16])[0] = rslt.wasNull(10);
+					return;
+				case 86 :
+					((long[]) buf[0])[0] = rslt.getLong(1);
+					((bool[]) buf[1])[0] = rslt.wasNull(1);
+					((int[]) buf[2])[0] = rslt.getInt(2);
+					((string[]) buf[3])[0] = rslt.getString(3, 120);
+					((bool[]) buf[4])[0] = rslt.wasNull(3);
+					((int[]) buf[5])[0] = rslt.getInt(4);
+					((bool[]) buf[6])[0] = rslt.wasNull(4);
+					((string[]) buf[7])[0] = rslt.getString(5, 120);
+					((bool[]) buf[8])[0] = rslt.wasNull(5);
+					((bool[]) buf[9])[0] = rslt.getBool(6);
+					((bool[]) buf[10])[0] = rslt.wasNull(6);
+					((string[]) buf[11])[0] = rslt.getString(7, 254);
+					((bool[]) buf[12])[0] = rslt.wasNull(7);
+					((string[]) buf[13])[0] = rslt.getString(8, 60);
+					((bool[]) buf[14])[0] = rslt.wasNull(8);
+					((long[]) buf[15])[0] = rslt.getLong(9);
+					return;
+				case 87 :
+					((string[]) buf[0])[0] = rslt.getVarchar(1);
+					((string[]) buf[1])[0] = rslt.getString(2, 60);
+					((string[]) buf[2])[0] = rslt.getString(3, 60);
+					((string[]) buf[3])[0] = rslt.getString(4, 40);
+					return;
+				case 88 :
+					((string[]) buf[0])[0] = rslt.getVarchar(1);
+					((string[]) buf[1])[0] = rslt.getString(2, 60);
+					((string[]) buf[2])[0] = rslt.getString(3, 60);
+					((string[]) buf[3])[0] = rslt.getString(4, 40);
+					return;
+				case 89 :
+					((string[]) buf[0])[0] = rslt.getVarchar(1);
+					((string[]) buf[1])[0] = rslt.getString(2, 60);
+					((string[]) buf[2])[0] = rslt.getString(3, 60);
+					((string[]) buf[3])[0] = rslt.getString(4, 40);
+					return;
+				case 90 :
+					((string[]) buf[0])[0] = rslt.getString(1, 60);
+					((string[]) buf[1])[0] = rslt.getString(2, 40);
+					((bool[]) buf[2])[0] = rslt.getBool(3);
+					((string[]) buf[3])[0] = rslt.getVarchar(4);
+					((bool[]) buf[4])[0] = rslt.wasNull(4);
+					return;
+				case 96 :
+					((string[]) buf[0])[0] = rslt.getString(1, 40);
+					((int[]) buf[1])[0] = rslt.getInt(2);
+					((long[]) buf[2])[0] = rslt.getLong(3);
+					return;
+				case 97 :
+					((long[]) buf[0])[0] = rslt.getLong(1);
+					((string[]) buf[1])[0] = rslt.getString(2, 40);
+					((int[]) buf[2])[0] = rslt.getInt(3);
+					return;
+				case 99 :
+					((string[]) buf[0])[0] = rslt.getString(1, 40);
+					((long[]) buf[1])[0] = rslt.getLong(2);
+					((int[]) buf[2])[0] = rslt.getInt(3);
+					((string[]) buf[3])[0] = rslt.getString(4, 254);
+					return;
+			}
+		}
+
+		/// <summary>
+		/// Binds parms to the ? markers of the statement, 1-based and in cmdBuffer order. A nullable
+		/// value takes two parms slots, its null flag and then the value, so the parms index runs
+		/// ahead of the marker number after the first nullable value. Byte-typed markers carry the
+		/// bool flag columns and are bound as bool.
+		/// </summary>
+		public void setParameters( int cursor ,
+		                           IFieldSetter stmt ,
+		                           Object[] parms )
+		{
+			switch ( cursor )
+			{
+				case 1 :
+					stmt.SetParameter(1, (string)parms[0]);
+					return;
+				case 2 :
+					stmt.SetParameter(1, (int)parms[0]);
+					stmt.SetParameter(2, (string)parms[1]);
+					if ( (bool)parms[2] )
+					{
+						stmt.setNull( 3 , SqlDbType.NChar );
+					}
+					else
+					{
+						stmt.SetParameter(3, (string)parms[3]);
+					}
+					if ( (bool)parms[4] )
+					{
+						stmt.setNull( 4 , SqlDbType.NChar );
+					}
+					else
+					{
+						stmt.SetParameter(4, (string)parms[5]);
+					}
+					return;
+				case 3 :
+					stmt.SetParameter(1, (int)parms[0]);
+					stmt.SetParameter(2, (string)parms[1]);
+					stmt.SetParameter(3, (string)parms[2]);
+					if ( (bool)parms[3] )
+					{
+						stmt.setNull( 4 , SqlDbType.NChar );
+					}
+					else
+					{
+						stmt.SetParameter(4, (string)parms[4]);
+					}
+					return;
+				case 4 :
+					stmt.SetParameter(1, (bool)parms[0]);
+					stmt.SetParameter(2, (bool)parms[1]);
+					stmt.SetParameter(3, (bool)parms[2]);
+					if ( (bool)parms[3] )
+					{
+						stmt.setNull( 4 , SqlDbType.NChar );
+					}
+					else
+					{
+						stmt.SetParameter(4, (string)parms[4]);
+					}
+					stmt.SetParameter(5, (string)parms[5]);
+					stmt.SetParameter(6, (string)parms[6]);
+					stmt.SetParameter(7, (string)parms[7]);
+					stmt.SetParameter(8, (bool)parms[8]);
+					stmt.SetParameter(9, (bool)parms[9]);
+					stmt.SetParameter(10, (string)parms[10]);
+					stmt.SetParameter(11, (short)parms[11]);
+					stmt.SetParameter(12, (string)parms[12]);
+					stmt.SetParameter(13, (short)parms[13]);
+					stmt.SetParameter(14, (short)parms[14]);
+					stmt.SetParameter(15, (short)parms[15]);
+					stmt.SetParameter(16, (short)parms[16]);
+					stmt.SetParameter(17, (short)parms[17]);
+					if ( (bool)parms[18] )
+					{
+						stmt.setNull( 18 , SqlDbType.NChar );
+					}
+					else
+					{
+						stmt.SetParameter(18, (string)parms[19]);
+					}
+					stmt.SetParameter(19, (short)parms[20]);
+					if ( (bool)parms[21] )
+					{
+						stmt.setNull( 20 , SqlDbType.NChar );
+					}
+					else
+					{
+						stmt.SetParameter(20, (string)parms[22]);
+					}
+					if ( (bool)parms[23] )
+					{
+						stmt.setNull( 21 , SqlDbType.Int );
+					}
+					else
+					{
+						stmt.SetParameter(21, (long)parms[24]);
+					}
+					if ( (bool)parms[25] )
+					{
+						stmt.setNull( 22 , SqlDbType.Int );
+					}
+					else
+					{
+						stmt.SetParameter(22, (long)parms[26]);
+					}
+					if ( (bool)parms[27] )
+					{
+						stmt.setNull( 23 , SqlDbType.Int );
+					}
+					else
+					{
+						stmt.SetParameter(23, (int)parms[28]);
+					}
+					stmt.SetParameter(24, (bool)parms[29]);
+					stmt.SetParameter(25, (bool)parms[30]);
+					stmt.SetParameter(26, (bool)parms[31]);
+					stmt.SetParameter(27, (bool)parms[32]);
+					stmt.SetParameter(28, (bool)parms[33]);
+					stmt.SetParameter(29, (bool)parms[34]);
+					stmt.SetParameter(30, (bool)parms[35]);
+					stmt.SetParameter(31, (bool)parms[36]);
+					stmt.SetParameter(32, (bool)parms[37]);
+					stmt.SetParameter(33, (bool)parms[38]);
+					stmt.SetParameter(34, (bool)parms[39]);
+					stmt.SetParameter(35, (bool)parms[40]);
+					stmt.SetParameter(36, (bool)parms[41]);
+					stmt.SetParameter(37, (bool)parms[42]);
+					stmt.SetParameter(38, (bool)parms[43]);
+					stmt.SetParameter(39, (int)parms[44]);
+					return;
+				case 5 :
+					stmt.SetParameter(1, (string)parms[0]);
+					stmt.SetParameter(2, (int)parms[1]);
+					return;
+				case 6 :
+					stmt.SetParameter(1, (int)parms[0]);
+					stmt.SetParameter(2, (string)parms[1]);
+					return;
+				case 7 :
+					stmt.SetParameter(1, (long)parms[0]);
+					stmt.SetParameter(2, (string)parms[1]);
+					return;
+				case 8 :
+					stmt.SetParameter(1, (long)parms[0]);
+					stmt.SetParameter(2, (string)parms[1]);
+					stmt.SetParameter(3, (string)parms[2]);
+					return;
+				case 9 :
+					stmt.SetParameter(1, (short)parms[0]);
+					return;
+				case 10 :
+					if ( (bool)parms[0] )
+					{
+						stmt.setNull( 1 , SqlDbType.NChar );
+					}
+					else
+					{
+						stmt.SetParameter(1, (string)parms[1]);
+					}
+					if ( (bool)parms[2] )
+					{
+						stmt.setNull( 2 , SqlDbType.NChar );
+					}
+					else
+					{
+						stmt.SetParameter(2, (string)parms[3]);
+					}
+					stmt.SetParameter(3, (short)parms[4]);
+					return;
+				case 11 :
+					stmt.SetParameter(1, (short)parms[0]);
+					return;
+				case 12 :
+					stmt.SetParameter(1, (string)parms[0]);
+					stmt.SetParameter(2, (string)parms[1]);
+					stmt.SetParameter(3, (short)parms[2]);
+					return;
+				case 13 :
+					stmt.SetParameter(1, (int)parms[0]);
+					stmt.SetParameter(2, (string)parms[1]);
+					return;
+				case 14 :
+					stmt.SetParameter(1, (int)parms[0]);
+					stmt.SetParameter(2, (string)parms[1]);
+					stmt.SetParameter(3, (string)parms[2]);
+					if ( (bool)parms[3] )
+					{
+						stmt.setNull( 4 , SqlDbType.NChar );
+					}
+					else
+					{
+						stmt.SetParameter(4, (string)parms[4]);
+					}
+					if ( (bool)parms[5] )
+					{
+						stmt.setNull( 5 , SqlDbType.NChar );
+					}
+					else
+					{
+						stmt.SetParameter(5, (string)parms[6]);
+					}
+					return;
+				case 15 :
+					stmt.SetParameter(1, (int)parms[0]);
+					stmt.SetParameter(2, (string)parms[1]);
+					stmt.SetParameter(3, (string)parms[2]);
+					stmt.SetParameter(4, (string)parms[3]);
+					if ( (bool)parms[4] )
+					{
+						stmt.setNull( 5 , SqlDbType.NChar );
+					}
+					else
+					{
+						stmt.SetParameter(5, (string)parms[5]);
+					}
+					return;
+				case 16 :
+					stmt.SetParameter(1, (string)parms[0]);
+					stmt.SetParameter(2, (string)parms[1]);
+					stmt.SetParameter(3, (bool)parms[2]);
+					if ( (bool)parms[3] )
+					{
+						stmt.setNull( 4 , SqlDbType.NChar );
+					}
+					else
+					{
+						stmt.SetParameter(4, (string)parms[4]);
+					}
+					stmt.SetParameter(5, (int)parms[5]);
+					stmt.SetParameter(6, (string)parms[6]);
+					return;
+				case 17 :
+					stmt.SetParameter(1, (string)parms[0]);
+					stmt.SetParameter(2, (int)parms[1]);
+					return;
+				case 18 :
+					stmt.SetParameter(1, (int)parms[0]);
+					stmt.SetParameter(2, (int)parms[1]);
+					stmt.SetParameter(3, (string)parms[2]);
+					stmt.SetParameter(4, (string)parms[3]);
+					if ( (bool)parms[4] )
+					{
+						stmt.setNull( 5 , SqlDbType.NChar );
+					}
+					else
+					{
+						stmt.SetParameter(5, (string)parms[5]);
+					}
+					return;
+				case 19 :
+					stmt.SetParameter(1, (short)parms[0]);
+					stmt.SetParameter(2, (int)parms[1]);
+					stmt.SetParameter(3, (int)parms[2]);
+					stmt.SetParameter(4, (short)parms[3]);
+					stmt.SetParameter(5, (short)parms[4]);
+					stmt.SetParameter(6, (short)parms[5]);
+					stmt.SetParameter(7, (short)parms[6]);
+					stmt.SetParameter(8, (short)parms[7]);
+					stmt.SetParameter(9, (short)parms[8]);
+					stmt.SetParameter(10, (short)parms[9]);
+					if ( (bool)parms[10] )
+					{
+						stmt.setNull( 11 , SqlDbType.NChar );
+					}
+					else
+					{
+						stmt.SetParameter(11, (string)parms[11]);
+					}
+					if ( (bool)parms[12] )
+					{
+						stmt.setNull( 12 , SqlDbType.NChar );
+					}
+					else
+					{
+						stmt.SetParameter(12, (string)parms[13]);
+					}
+					stmt.SetParameter(13, (int)parms[14]);
+					stmt.SetParameter(14, (int)parms[15]);
+					return;
+				case 20 :
+					stmt.SetParameter(1, (string)parms[0]);
+					stmt.SetParameter(2, (int)parms[1]);
+					return;
+				case 21 :
+					stmt.SetParameter(1, (int)parms[0]);
+					stmt.SetParameter(2, (long)parms[1]);
+					stmt.SetParameter(3, (string)parms[2]);
+					if ( (bool)parms[3] )
+					{
+						stmt.setNull( 4 , SqlDbType.NChar );
+					}
+					else
+					{
+						stmt.SetParameter(4, (string)parms[4]);
+					}
+					if ( (bool)parms[5] )
+					{
+						stmt.setNull( 5 , SqlDbType.NChar );
+					}
+					else
+					{
+						stmt.SetParameter(5, (string)parms[6]);
+					}
+					return;
+				case 22 :
+					stmt.SetParameter(1, (int)parms[0]);
+					stmt.SetParameter(2, (long)parms[1]);
+					stmt.SetParameter(3, (string)parms[2]);
+					stmt.SetParameter(4, (string)parms[3]);
+					if ( (bool)parms[4] )
+					{
+						stmt.setNull( 5 , SqlDbType.NChar );
+					}
+					else
+					{
+						stmt.SetParameter(5, (string)parms[5]);
+					}
+					return;
+				case 23 :
+					if ( (bool)parms[0] )
+					{
+						stmt.setNull( 1 , SqlDbType.NChar );
+					}
+					else
+					{
+						stmt.SetParameter(1, (string)parms[1]);
+					}
+					if ( (bool)parms[2] )
+					{
+						stmt.setNull( 2 , SqlDbType.NChar );
+					}
+					else
+					{
+						stmt.SetParameter(2, (string)parms[3]);
+					}
+					if ( (bool)parms[4] )
+					{
+						stmt.setNull( 3 , SqlDbType.NChar );
+					}
+					else
+					{
+						stmt.SetParameter(3, (string)parms[5]);
+					}
+					if ( (bool)parms[6] )
+					{
+						stmt.setNull( 4 , SqlDbType.Int );
+					}
+					else
+					{
+						stmt.SetParameter(4, (int)parms[7]);
+					}
+					stmt.SetParameter(5, (int)parms[8]);
+					stmt.SetParameter(6, (long)parms[9]);
+					return;
+				case 24 :
+					stmt.SetParameter(1, (string)parms[0]);
+					return;
+				case 25 :
+					if ( (bool)parms[0] )
+					{
+						stmt.setNull( 1 , SqlDbType.NChar );
+					}
+					else
+					{
+						stmt.SetParameter(1, (string)parms[1]);
+					}
+					stmt.SetParameter(2, (string)parms[2]);
+					stmt.SetParameter(3, (string)parms[3]);
+					return;
+				case 26 :
+					stmt.SetParameter(1, (string)parms[0]);
+					stmt.SetParameter(2, (string)parms[1]);
+					if ( (bool)parms[2] )
+					{
+						stmt.setNull( 3 , SqlDbType.NChar );
+					}
+					else
+					{
+						stmt.SetParameter(3, (string)parms[3]);
+					}
+					return;
+				case 27 :
+					stmt.SetParameter(1, (int)parms[0]);
+					stmt.SetParameter(2, (string)parms[1]);
+					return;
+				case 28 :
+					stmt.SetParameter(1, (string)parms[0]);
+					return;
+				case 29 :
+					stmt.SetParameter(1, (string)parms[0]);
+					stmt.SetParameter(2, (string)parms[1]);
+					stmt.SetParameter(3, (string)parms[2]);
+					if ( (bool)parms[3] )
+					{
+						stmt.setNull( 4 , SqlDbType.NChar );
+					}
+					else
+					{
+						stmt.SetParameter(4, (string)parms[4]);
+					}
+					if ( (bool)parms[5] )
+					{
+						stmt.setNull( 5 , SqlDbType.NChar );
+					}
+					else
+					{
+						stmt.SetParameter(5, (string)parms[6]);
+					}
+					if ( (bool)parms[7] )
+					{
+						stmt.setNull( 6 , SqlDbType.NChar );
+					}
+					else
+					{
+						stmt.SetParameter(6, (string)parms[8]);
+					}
+					if ( (bool)parms[9] )
+					{
+						stmt.setNull( 7 , SqlDbType.DateTime );
+					}
+					else
+					{
+						stmt.SetParameterDatetime(7, (DateTime)parms[10]);
+					}
+					stmt.SetParameter(8, (string)parms[11]);
+					if ( (bool)parms[12] )
+					{
+						stmt.setNull( 9 , SqlDbType.NChar );
+					}
+					else
+					{
+						stmt.SetParameter(9, (string)parms[13]);
+					}
+					if ( (bool)parms[14] )
+					{
+						stmt.setNull( 10 , SqlDbType.NChar );
+					}
+					else
+					{
+						stmt.SetParameter(10, (string)parms[15]);
+					}
+					if ( (bool)parms[16] )
+					{
+						stmt.setNull( 11 , SqlDbType.NChar );
+					}
+					else
+					{
+						stmt.SetParameter(11, (string)parms[17]);
+					}
+					if ( (bool)parms[18] )
+					{
+						stmt.setNull( 12 , SqlDbType.NChar );
+					}
+					else
+					{
+						stmt.SetParameter(12, (string)parms[19]);
+					}
+					if ( (bool)parms[20] )
+					{
+						stmt.setNull( 13 , SqlDbType.NChar );
+					}
+					else
+					{
+						stmt.SetParameter(13, (string)parms[21]);
+					}
+					if ( (bool)parms[22] )
+					{
+						stmt.setNull( 14 , SqlDbType.NChar );
+					}
+					else
+					{
+						stmt.SetParameter(14, (string)parms[23]);
+					}
+					if ( (bool)parms[24] )
+					{
+						stmt.setNull( 15 , SqlDbType.NChar );
+					}
+					else
+					{
+						stmt.SetParameter(15, (string)parms[25]);
+					}
+					if ( (bool)parms[26] )
+					{
+						stmt.setNull( 16 , SqlDbType.NChar );
+					}
+					else
+					{
+						stmt.SetParameter(16, (string)parms[27]);
+					}
+					if ( (bool)parms[28] )
+					{
+						stmt.setNull( 17 , SqlDbType.NChar );
+					}
+					else
+					{
+						stmt.SetParameter(17, (string)parms[29]);
+					}
+					if ( (bool)parms[30] )
+					{
+						stmt.setNull( 18 , SqlDbType.NChar );
+					}
+					else
+					{
+						stmt.SetParameter(18, (string)parms[31]);
+					}
+					if ( (bool)parms[32] )
+					{
+						stmt.setNull( 19 , SqlDbType.NChar );
+					}
+					else
+					{
+						stmt.SetParameter(19, (string)parms[33]);
+					}
+					if ( (bool)parms[34] )
+					{
+						stmt.setNull( 20 , SqlDbType.NChar );
+					}
+					else
+					{
+						stmt.SetParameter(20, (string)parms[35]);
+					}
+					stmt.SetParameter(21, (bool)parms[36]);
+					if ( (bool)parms[37] )
+					{
+						stmt.setNull( 22 , SqlDbType.NChar );
+					}
+					else
+					{
+						stmt.SetParameter(22, (string)parms[38]);
+					}
+					stmt.SetParameter(23, (string)parms[39]);
+					return;
+				case 30 :
+					stmt.SetParameter(1, (int)parms[0]);
+					stmt.SetParameter(2, (int)parms[1]);
+					return;
+				case 31 :
+					stmt.SetParameter(1, (int)parms[0]);
+					stmt.SetParameter(2, (int)parms[1]);
+					stmt.SetParameter(3, (string)parms[2]);
+					if ( (bool)parms[3] )
+					{
+						stmt.setNull( 4 , SqlDbType.NChar );
+					}
+					else
+					{
+						stmt.SetParameter(4, (string)parms[4]);
+					}
+					if ( (bool)parms[5] )
+					{
+						stmt.setNull( 5 , SqlDbType.NChar );
+					}
+					else
+					{
+						stmt.SetParameter(5, (string)parms[6]);
+					}
+					return;
+				case 32 :
+					if ( (bool)parms[0] )
+					{
+						stmt.setNull( 1 , SqlDbType.NChar );
+					}
+					else
+					{
+						stmt.SetParameter(1, (string)parms[1]);
+					}
+					if ( (bool)parms[2] )
+					{
+						stmt.setNull( 2 , SqlDbType.NChar );
+					}
+					else
+					{
+						stmt.SetParameter(2, (string)parms[3]);
+					}
+					stmt.SetParameter(3, (int)parms[4]);
+					stmt.SetParameter(4, (int)parms[5]);
+					return;
+				case 33 :
+					stmt.SetParameter(1, (int)parms[0]);
+					return;
+				case 34 :
+					stmt.SetParameter(1, (long)parms[0]);
+					return;
+				case 35 :
+					stmt.SetParameter(1, (string)parms[0]);
+					stmt.SetParameter(2, (int)parms[1]);
+					return;
+				case 36 :
+					if ( (bool)parms[0] )
+					{
+						stmt.setNull( 1 , SqlDbType.Int );
+					}
+					else
+					{
+						stmt.SetParameter(1, (int)parms[1]);
+					}
+					if ( (bool)parms[2] )
+					{
+						stmt.setNull( 2 , SqlDbType.Int );
+					}
+					else
+					{
+						stmt.SetParameter(2, (long)parms[3]);
+					}
+					if ( (bool)parms[4] )
+					{
+						stmt.setNull( 3 , SqlDbType.Int );
+					}
+					else
+					{
+						stmt.SetParameter(3, (int)parms[5]);
+					}
+					if ( (bool)parms[6] )
+					{
+						stmt.setNull( 4 , SqlDbType.NChar );
+					}
+					else
+					{
+						stmt.SetParameter(4, (string)parms[7]);
+					}
+					stmt.SetParameter(5, (string)parms[8]);
+					stmt.SetParameter(6, (int)parms[9]);
+					return;
+				case 37 :
+					stmt.SetParameter(1, (int)parms[0]);
+					stmt.SetParameter(2, (long)parms[1]);
+					stmt.SetParameter(3, (long)parms[2]);
+					return;
+				case 38 :
+					stmt.SetParameter(1, (int)parms[0]);
+					stmt.SetParameter(2, (string)parms[1]);
+					stmt.SetParameter(3, (long)parms[2]);
+					return;
+				case 39 :
+					stmt.SetParameter(1, (int)parms[0]);
+					stmt.SetParameter(2, (string)parms[1]);
+					return;
+				case 40 :
+					stmt.SetParameter(1, (int)parms[0]);
+					stmt.SetParameter(2, (long)parms[1]);
+					stmt.SetParameter(3, (string)parms[2]);
+					stmt.SetParameter(4, (string)parms[3]);
+					if ( (bool)parms[4] )
+					{
+						stmt.setNull( 5 , SqlDbType.NChar );
+					}
+					else
+					{
+						stmt.SetParameter(5, (string)parms[5]);
+					}
+					return;
+				case 41 :
+					if ( (bool)parms[0] )
+					{
+						stmt.setNull( 1 , SqlDbType.NChar );
+					}
+					else
+					{
+						stmt.SetParameter(1, (string)parms[1]);
+					}
+					stmt.SetParameter(2, (int)parms[2]);
+					stmt.SetParameter(3, (long)parms[3]);
+					stmt.SetParameter(4, (string)parms[4]);
+					stmt.SetParameter(5, (string)parms[5]);
+					return;
+				case 42 :
+					stmt.SetParameter(1, (int)parms[0]);
+					stmt.SetParameter(2, (long)parms[1]);
+					stmt.SetParameter(3, (string)parms[2]);
+					stmt.SetParameter(4, (string)parms[3]);
+					if ( (bool)parms[4] )
+					{
+						stmt.setNull( 5 , SqlDbType.NChar );
+					}
+					else
+					{
+						stmt.SetParameter(5, (string)parms[5]);
+					}
+					return;
+				case 43 :
+					if ( (bool)parms[0] )
+					{
+						stmt.setNull( 1 , SqlDbType.NChar );
+					}
+					else
+					{
+						stmt.SetParameter(1, (string)parms[1]);
+					}
+					stmt.SetParameter(2, (int)parms[2]);
+					stmt.SetParameter(3, (long)parms[3]);
+					stmt.SetParameter(4, (string)parms[4]);
+					stmt.SetParameter(5, (string)parms[5]);
+					return;
+				case 44 :
+					stmt.SetParameter(1, (string)parms[0]);
+					if ( (bool)parms[1] )
+					{
+						stmt.setNull( 2 , SqlDbType.NChar );
+					}
+					else
+					{
+						stmt.SetParameter(2, (string)parms[2]);
+					}
+					if ( (bool)parms[3] )
+					{
+						stmt.setNull( 3 , SqlDbType.NChar );
+					}
+					else
+					{
+						stmt.SetParameter(3, (string)parms[4]);
+					}
+					if ( (bool)parms[5] )
+					{
+						stmt.setNull( 4 , SqlDbType.Int );
+					}
+					else
+					{
+						stmt.SetParameter(4, (long)parms[6]);
+					}
+					if ( (bool)parms[7] )
+					{
+						stmt.setNull( 5 , SqlDbType.NChar );
+					}
+					else
+					{
+						stmt.SetParameter(5, (string)parms[8]);
+					}
+					if ( (bool)parms[9] )
+					{
+						stmt.setNull( 6 , SqlDbType.NChar );
+					}
+					else
+					{
+						stmt.SetParameter(6, (string)parms[10]);
+					}
+					if ( (bool)parms[11] )
+					{
+						stmt.setNull( 7 , SqlDbType.Int );
+					}
+					else
+					{
+						stmt.SetParameter(7, (long)parms[12]);
+					}
+					if ( (bool)parms[13] )
+					{
+						stmt.setNull( 8 , SqlDbType.Int );
+					}
+					else
+					{
+						stmt.SetParameter(8, (long)parms[14]);
+					}
+					stmt.SetParameter(9, (bool)parms[15]);
+					stmt.SetParameter(10, (bool)parms[16]);
+					stmt.SetParameter(11, (int)parms[17]);
+					stmt.SetParameter(12, (bool)parms[18]);
+					if ( (bool)parms[19] )
+					{
+						stmt.setNull( 13 , SqlDbType.NChar );
+					}
+					else
+					{
+						stmt.SetParameter(13, (string)parms[20]);
+					}
+					if ( (bool)parms[21] )
+					{
+						stmt.setNull( 14 , SqlDbType.NChar );
+					}
+					else
+					{
+						stmt.SetParameter(14, (string)parms[22]);
+					}
+					if ( (bool)parms[23] )
+					{
+						stmt.setNull( 15 , SqlDbType.NChar );
+					}
+					else
+					{
+						stmt.SetParameter(15, (string)parms[24]);
+					}
+					if ( (bool)parms[25] )
+					{
+						stmt.setNull( 16 , SqlDbType.NChar );
+					}
+					else
+					{
+						stmt.SetParameter(16, (string)parms[26]);
+					}
+					if ( (bool)parms[27] )
+					{
+						stmt.setNull( 17 , SqlDbType.NChar );
+					}
+					else
+					{
+						stmt.SetParameter(17, (string)parms[28]);
+					}
+					if ( (bool)parms[29] )
+					{
+						stmt.setNull( 18 , SqlDbType.DateTime );
+					}
+					else
+					{
+						stmt.SetParameterDatetime(18, (DateTime)parms[30]);
+					}
+					if ( (bool)parms[31] )
+					{
+						stmt.setNull( 19 , SqlDbType.Bit );
+					}
+					else
+					{
+						stmt.SetParameter(19, (bool)parms[32]);
+					}
+					if ( (bool)parms[33] )
+					{
+						stmt.setNull( 20 , SqlDbType.Bit );
+					}
+					else
+					{
+						stmt.SetParameter(20, (bool)parms[34]);
+					}
+					if ( (bool)parms[35] )
+					{
+						stmt.setNull( 21 , SqlDbType.Bit );
+					}
+					else
+					{
+						stmt.SetParameter(21, (bool)parms[36]);
+					}
+					if ( (bool)parms[37] )
+					{
+						stmt.setNull( 22 , SqlDbType.NChar );
+					}
+					else
+					{
+						stmt.SetParameter(22, (string)parms[38]);
+					}
+					stmt.SetParameter(23, (bool)parms[39]);
+					stmt.SetParameter(24, (bool)parms[40]);
+					stmt.SetParameter(25, (string)parms[41]);
+					if ( (bool)parms[42] )
+					{
+						stmt.setNull( 26 , SqlDbType.NChar );
+					}
+					else
+					{
+						stmt.SetParameter(26, (string)parms[43]);
+					}
+					stmt.SetParameter(27, (short)parms[44]);
+					if ( (bool)parms[45] )
+					{
+						stmt.setNull( 28 , SqlDbType.Int );
+					}
+					else
+					{
+						stmt.SetParameter(28, (long)parms[46]);
+					}
+					stmt.SetParameter(29, (int)parms[47]);
+					stmt.SetParameter(30, (long)parms[48]);
+					return;
+				case 45 :
+					stmt.SetParameter(1, (int)parms[0]);
+					stmt.SetParameter(2, (long)parms[1]);
+					stmt.SetParameter(3, (string)parms[2]);
+					return;
+				case 46 :
+					stmt.SetParameter(1, (int)parms[0]);
+					stmt.SetParameter(2, (long)parms[1]);
+					stmt.SetParameter(3, (long)parms[2]);
+					stmt.SetParameter(4, (string)parms[3]);
+					if ( (bool)parms[4] )
+					{
+						stmt.setNull( 5 , SqlDbType.NChar );
+					}
+					else
+					{
+						stmt.SetParameter(5, (string)parms[5]);
+					}
+					if ( (bool)parms[6] )
+					{
+						stmt.setNull( 6 , SqlDbType.NChar );
+					}
+					else
+					{
+						stmt.SetParameter(6, (string)parms[7]);
+					}
+					return;
+				case 47 :
+					if ( (bool)parms[0] )
+					{
+						stmt.setNull( 1 , SqlDbType.NChar );
+					}
+					else
+					{
+						stmt.SetParameter(1, (string)parms[1]);
+					}
+					if ( (bool)parms[2] )
+					{
+						stmt.setNull( 2 , SqlDbType.Int );
+					}
+					else
+					{
+						stmt.SetParameter(2, (int)parms[3]);
+					}
+					if ( (bool)parms[4] )
+					{
+						stmt.setNull( 3 , SqlDbType.NChar );
+					}
+					else
+					{
+						stmt.SetParameter(3, (string)parms[5]);
+					}
+					if ( (bool)parms[6] )
+					{
+						stmt.setNull( 4 , SqlDbType.Bit );
+					}
+					else
+					{
+						stmt.SetParameter(4, (bool)parms[7]);
+					}
+					if ( (bool)parms[8] )
+					{
+						stmt.setNull( 5 , SqlDbType.NChar );
+					}
+					else
+					{
+						stmt.SetParameter(5, (string)parms[9]);
+					}
+					if ( (bool)parms[10] )
+					{
+						stmt.setNull( 6 , SqlDbType.NChar );
+					}
+					else
+					{
+						stmt.SetParameter(6, (string)parms[11]);
+					}
+					if ( (bool)parms[12] )
+					{
+						stmt.setNull( 7 , SqlDbType.NChar );
+					}
+					else
+					{
+						stmt.SetParameter(7, (string)parms[13]);
+					}
+					stmt.SetParameter(8, (int)parms[14]);
+					stmt.SetParameter(9, (int)parms[15]);
+					stmt.SetParameter(10, (long)parms[16]);
+					stmt.SetParameter(11, (long)parms[17]);
+					return;
+				case 48 :
+					stmt.SetParameter(1, (int)parms[0]);
+					stmt.SetParameter(2, (long)parms[1]);
+					stmt.SetParameter(3, (string)parms[2]);
+					return;
+				case 49 :
+					stmt.SetParameter(1, (int)parms[0]);
+					stmt.SetParameter(2, (long)parms[1]);
+					if ( (bool)parms[2] )
+					{
+						stmt.setNull( 3 , SqlDbType.NChar );
+					}
+					else
+					{
+						stmt.SetParameter(3, (string)parms[3]);
+					}
+					stmt.SetParameter(4, (string)parms[4]);
+					stmt.SetParameter(5, (string)parms[5]);
+					if ( (bool)parms[6] )
+					{
+						stmt.setNull( 6 , SqlDbType.NChar );
+					}
+					else
+					{
+						stmt.SetParameter(6, (string)parms[7]);
+					}
+					return;
+				case 50 :
+					stmt.SetParameter(1, (int)parms[0]);
+					stmt.SetParameter(2, (long)parms[1]);
+					if ( (bool)parms[2] )
+					{
+						stmt.setNull( 3 , SqlDbType.NChar );
+					}
+					else
+					{
+						stmt.SetParameter(3, (string)parms[3]);
+					}
+					stmt.SetParameter(4, (string)parms[4]);
+					stmt.SetParameter(5, (string)parms[5]);
+					stmt.SetParameter(6, (string)parms[6]);
+					stmt.SetParameter(7, (string)parms[7]);
+					stmt.SetParameter(8, (int)parms[8]);
+					return;
+				case 51 :
+					stmt.SetParameter(1, (string)parms[0]);
+					if ( (bool)parms[1] )
+					{
+						stmt.setNull( 2 , SqlDbType.NChar );
+					}
+					else
+					{
+						stmt.SetParameter(2, (string)parms[2]);
+					}
+					stmt.SetParameter(3, (int)parms[3]);
+					stmt.SetParameter(4, (long)parms[4]);
+					if ( (bool)parms[5] )
+					{
+						stmt.setNull( 5 , SqlDbType.NChar );
+					}
+					else
+					{
+						stmt.SetParameter(5, (string)parms[6]);
+					}
+					return;
+				case 52 :
+					stmt.SetParameter(1, (string)parms[0]);
+					stmt.SetParameter(2, (string)parms[1]);
+					stmt.SetParameter(3, (int)parms[2]);
+					stmt.SetParameter(4, (long)parms[3]);
+					return;
+				case 53 :
+					stmt.SetParameter(1, (string)parms[0]);
+					if ( (bool)parms[1] )
+					{
+						stmt.setNull( 2 , SqlDbType.NChar );
+					}
+					else
+					{
+						stmt.SetParameter(2, (string)parms[2]);
+					}
+					if ( (bool)parms[3] )
+					{
+						stmt.setNull( 3 , SqlDbType.NChar );
+					}
+					else
+					{
+						stmt.SetParameter(3, (string)parms[4]);
+					}
+					if ( (bool)parms[5] )
+					{
+						stmt.setNull( 4 , SqlDbType.Int );
+					}
+					else
+					{
+						stmt.SetParameter(4, (long)parms[6]);
+					}
+					if ( (bool)parms[7] )
+					{
+						stmt.setNull( 5 , SqlDbType.NChar );
+					}
+					else
+					{
+						stmt.SetParameter(5, (string)parms[8]);
+					}
+					stmt.SetParameter(6, (string)parms[9]);
+					if ( (bool)parms[10] )
+					{
+						stmt.setNull( 7 , SqlDbType.NChar );
+					}
+					else
+					{
+						stmt.SetParameter(7, (string)parms[11]);
+					}
+					stmt.SetParameter(8, (int)parms[12]);
+					stmt.SetParameter(9, (long)parms[13]);
+					stmt.SetParameter(10, (string)parms[14]);
+					return;
+				case 54 :
+					stmt.SetParameter(1, (string)parms[0]);
+					if ( (bool)parms[1] )
+					{
+						stmt.setNull( 2 , SqlDbType.NChar );
+					}
+					else
+					{
+						stmt.SetParameter(2, (string)parms[2]);
+					}
+					if ( (bool)parms[3] )
+					{
+						stmt.setNull( 3 , SqlDbType.NChar );
+					}
+					else
+					{
+						stmt.SetParameter(3, (string)parms[4]);
+					}
+					if ( (bool)parms[5] )
+					{
+						stmt.setNull( 4 , SqlDbType.Int );
+					}
+					else
+					{
+						stmt.SetParameter(4, (long)parms[6]);
+					}
+					if ( (bool)parms[7] )
+					{
+						stmt.setNull( 5 , SqlDbType.NChar );
+					}
+					else
+					{
+						stmt.SetParameter(5, (string)parms[8]);
+					}
+					stmt.SetParameter(6, (string)parms[9]);
+					if ( (bool)parms[10] )
+					{
+						stmt.setNull( 7 , SqlDbType.NChar );
+					}
+					else
+					{
+						stmt.SetParameter(7, (string)parms[11]);
+					}
+					stmt.SetParameter(8, (int)parms[12]);
+					stmt.SetParameter(9, (long)parms[13]);
+					stmt.SetParameter(10, (string)parms[14]);
+					return;
+				case 55 :
+					stmt.SetParameter(1, (int)parms[0]);
+					stmt.SetParameter(2, (long)parms[1]);
+					stmt.SetParameter(3, (string)parms[2]);
+					stmt.SetParameter(4, (string)parms[3]);
+					stmt.SetParameter(5, (string)parms[4]);
+					stmt.SetParameter(6, (string)parms[5]);
+					return;
+				case 56 :
+					stmt.SetParameter(1, (int)parms[0]);
+					stmt.SetParameter(2, (long)parms[1]);
+					stmt.SetParameter(3, (string)parms[2]);
+					stmt.SetParameter(4, (string)parms[3]);
+					stmt.SetParameter(5, (string)parms[4]);
+					if ( (bool)parms[5] )
+					{
+						stmt.setNull( 6 , SqlDbType.NChar );
+					}
+					else
+					{
+						stmt.SetParameter(6, (string)parms[6]);
+					}
+					if ( (bool)parms[7] )
+					{
+						stmt.setNull( 7 , SqlDbType.DateTime );
+					}
+					else
+					{
+						stmt.SetParameterDatetime(7, (DateTime)parms[8]);
+					}
+					if ( (bool)parms[9] )
+					{
+						stmt.setNull( 8 , SqlDbType.NChar );
+					}
+					else
+					{
+						stmt.SetParameter(8, (string)parms[10]);
+					}
+					if ( (bool)parms[11] )
+					{
+						stmt.setNull( 9 , SqlDbType.DateTime );
+					}
+					else
+					{
+						stmt.SetParameterDatetime(9, (DateTime)parms[12]);
+					}
+					if ( (bool)parms[13] )
+					{
+						stmt.setNull( 10 , SqlDbType.NChar );
+					}
+					else
+					{
+						stmt.SetParameter(10, (string)parms[14]);
+					}
+					return;
+				case 57 :
+					stmt.SetParameter(1, (string)parms[0]);
+					if ( (bool)parms[1] )
+					{
+						stmt.setNull( 2 , SqlDbType.NChar );
+					}
+					else
+					{
+						stmt.SetParameter(2, (string)parms[2]);
+					}
+					if ( (bool)parms[3] )
+					{
+						stmt.setNull( 3 , SqlDbType.NChar );
+					}
+					else
+					{
+						stmt.SetParameter(3, (string)parms[4]);
+					}
+					if ( (bool)parms[5] )
+					{
+						stmt.setNull( 4 , SqlDbType.Int );
+					}
+					else
+					{
+						stmt.SetParameter(4, (long)parms[6]);
+					}
+					if ( (bool)parms[7] )
+					{
+						stmt.setNull( 5 , SqlDbType.NChar );
+					}
+					else
+					{
+						stmt.SetParameter(5, (string)parms[8]);
+					}
+					stmt.SetParameter(6, (string)parms[9]);
+					if ( (bool)parms[10] )
+					{
+						stmt.setNull( 7 , SqlDbType.NChar );
+					}
+					else
+					{
+						stmt.SetParameter(7, (string)parms[11]);
+					}
+					stmt.SetParameter(8, (int)parms[12]);
+					stmt.SetParameter(9, (long)parms[13]);
+					stmt.SetParameter(10, (string)parms[14]);
+					return;
+				case 58 :
+					stmt.SetParameter(1, (int)parms[0]);
+					stmt.SetParameter(2, (long)parms[1]);
+					stmt.SetParameter(3, (string)parms[2]);
+					stmt.SetParameter(4, (string)parms[3]);
+					return;
+				case 59 :
+					stmt.SetParameter(1, (int)parms[0]);
+					stmt.SetParameter(2, (long)parms[1]);
+					stmt.SetParameter(3, (string)parms[2]);
+					return;
+				case 60 :
+					stmt.SetParameter(1, (int)parms[0]);
+					stmt.SetParameter(2, (long)parms[1]);
+					stmt.SetParameter(3, (long)parms[2]);
+					stmt.SetParameter(4, (string)parms[3]);
+					if ( (bool)parms[4] )
+					{
+						stmt.setNull( 5 , SqlDbType.NChar );
+					}
+					else
+					{
+						stmt.SetParameter(5, (string)parms[5]);
+					}
+					if ( (bool)parms[6] )
+					{
+						stmt.setNull( 6 , SqlDbType.NChar );
+					}
+					else
+					{
+						stmt.SetParameter(6, (string)parms[7]);
+					}
+					return;
+				case 61 :
+					stmt.SetParameter(1, (int)parms[0]);
+					stmt.SetParameter(2, (long)parms[1]);
+					stmt.SetParameter(3, (long)parms[2]);
+					stmt.SetParameter(4, (string)parms[3]);
+					stmt.SetParameter(5, (string)parms[4]);
+					if ( (bool)parms[5] )
+					{
+						stmt.setNull( 6 , SqlDbType.NChar );
+					}
+					else
+					{
+						stmt.SetParameter(6, (string)parms[6]);
+					}
+					return;
+				case 62 :
+					if ( (bool)parms[0] )
+					{
+						stmt.setNull( 1 , SqlDbType.NChar );
+					}
+					else
+					{
+						stmt.SetParameter(1, (string)parms[1]);
+					}
+					if ( (bool)parms[2] )
+					{
+						stmt.setNull( 2 , SqlDbType.NChar );
+					}
+					else
+					{
+						stmt.SetParameter(2, (string)parms[3]);
+					}
+					stmt.SetParameter(3, (long)parms[4]);
+					stmt.SetParameter(4, (int)parms[5]);
+					stmt.SetParameter(5, (long)parms[6]);
+					stmt.SetParameter(6, (long)parms[7]);
+					return;
+				case 63 :
+					stmt.SetParameter(1, (int)parms[0]);
+					return;
+				case 64 :
+					if ( (bool)parms[0] )
+					{
+						stmt.setNull( 1 , SqlDbType.NChar );
+					}
+					else
+					{
+						stmt.SetParameter(1, (string)parms[1]);
+					}
+					stmt.SetParameter(2, (int)parms[2]);
+					stmt.SetParameter(3, (long)parms[3]);
+					stmt.SetParameter(4, (string)parms[4]);
+					stmt.SetParameter(5, (string)parms[5]);
+					return;
+				case 65 :
+					stmt.SetParameter(1, (int)parms[0]);
+					stmt.SetParameter(2, (long)parms[1]);
+					stmt.SetParameter(3, (long)parms[2]);
+					stmt.SetParameter(4, (string)parms[3]);
+					return;
+				case 66 :
+					stmt.SetParameter(1, (int)parms[0]);
+					stmt.SetParameter(2, (long)parms[1]);
+					stmt.SetParameter(3, (long)parms[2]);
+					stmt.SetParameter(4, (long)parms[3]);
+					stmt.SetParameter(5, (string)parms[4]);
+					if ( (bool)parms[5] )
+					{
+						stmt.setNull( 6 , SqlDbType.NChar );
+					}
+					else
+					{
+						stmt.SetParameter(6, (string)parms[6]);
+					}
+					if ( (bool)parms[7] )
+					{
+						stmt.setNull( 7 , SqlDbType.NChar );
+					}
+					else
+					{
+						stmt.SetParameter(7, (string)parms[8]);
+					}
+					return;
+				case 67 :
+					stmt.SetParameter(1, (int)parms[0]);
+					stmt.SetParameter(2, (long)parms[1]);
+					stmt.SetParameter(3, (long)parms[2]);
+					stmt.SetParameter(4, (long)parms[3]);
+					stmt.SetParameter(5, (string)parms[4]);
+					stmt.SetParameter(6, (string)parms[5]);
+					if ( (bool)parms[6] )
+					{
+						stmt.setNull( 7 , SqlDbType.NChar );
+					}
+					else
+					{
+						stmt.SetParameter(7, (string)parms[7]);
+					}
+					return;
+				case 68 :
+					if ( (bool)parms[0] )
+					{
+						stmt.setNull( 1 , SqlDbType.NChar );
+					}
+					else
+					{
+						stmt.SetParameter(1, (string)parms[1]);
+					}
+					if ( (bool)parms[2] )
+					{
+						stmt.setNull( 2 , SqlDbType.NChar );
+					}
+					else
+					{
+						stmt.SetParameter(2, (string)parms[3]);
+					}
+					stmt.SetParameter(3, (string)parms[4]);
+					if ( (bool)parms[5] )
+					{
+						stmt.setNull( 4 , SqlDbType.Int );
+					}
+					else
+					{
+						stmt.SetParameter(4, (long)parms[6]);
+					}
+					if ( (bool)parms[7] )
+					{
+						stmt.setNull( 5 , SqlDbType.Int );
+					}
+					else
+					{
+						stmt.SetParameter(5, (long)parms[8]);
+					}
+					if ( (bool)parms[9] )
+					{
+						stmt.setNull( 6 , SqlDbType.NChar );
+					}
+					else
+					{
+						stmt.SetParameter(6, (string)parms[10]);
+					}
+					if ( (bool)parms[11] )
+					{
+						stmt.setNull( 7 , SqlDbType.NChar );
+					}
+					else
+					{
+						stmt.SetParameter(7, (string)parms[12]);
+					}
+					stmt.SetParameter(8, (int)parms[13]);
+					stmt.SetParameter(9, (int)parms[14]);
+					stmt.SetParameter(10, (long)parms[15]);
+					stmt.SetParameter(11, (long)parms[16]);
+					stmt.SetParameter(12, (long)parms[17]);
+					return;
+				case 69 :
+					if ( (bool)parms[0] )
+					{
+						stmt.setNull( 1 , SqlDbType.NChar );
+					}
+					else
+					{
+						stmt.SetParameter(1, (string)parms[1]);
+					}
+					if ( (bool)parms[2] )
+					{
+						stmt.setNull( 2 , SqlDbType.NChar );
+					}
+					else
+					{
+						stmt.SetParameter(2, (string)parms[3]);
+					}
+					stmt.SetParameter(3, (string)parms[4]);
+					if ( (bool)parms[5] )
+					{
+						stmt.setNull( 4 , SqlDbType.Int );
+					}
+					else
+					{
+						stmt.SetParameter(4, (long)parms[6]);
+					}
+					if ( (bool)parms[7] )
+					{
+						stmt.setNull( 5 , SqlDbType.Int );
+					}
+					else
+					{
+						stmt.SetParameter(5, (long)parms[8]);
+					}
+					if ( (bool)parms[9] )
+					{
+						stmt.setNull( 6 , SqlDbType.NChar );
+					}
+					else
+					{
+						stmt.SetParameter(6, (string)parms[10]);
+					}
+					if ( (bool)parms[11] )
+					{
+						stmt.setNull( 7 , SqlDbType.NChar );
+					}
+					else
+					{
+						stmt.SetParameter(7, (string)parms[12]);
+					}
+					stmt.SetParameter(8, (int)parms[13]);
+					stmt.SetParameter(9, (int)parms[14]);
+					stmt.SetParameter(10, (long)parms[15]);
+					stmt.SetParameter(11, (long)parms[16]);
+					stmt.SetParameter(12, (long)parms[17]);
+					return;
+				case 70 :
+					stmt.SetParameter(1, (int)parms[0]);
+					stmt.SetParameter(2, (long)parms[1]);
+					stmt.SetParameter(3, (long)parms[2]);
+					return;
+				case 71 :
+					stmt.SetParameter(1, (int)parms[0]);
+					stmt.SetParameter(2, (long)parms[1]);
+					stmt.SetParameter(3, (long)parms[2]);
+					stmt.SetParameter(4, (string)parms[3]);
+					return;
+				case 72 :
+					stmt.SetParameter(1, (int)parms[0]);
+					stmt.SetParameter(2, (string)parms[1]);
+					stmt.SetParameter(3, (long)parms[2]);
+					stmt.SetParameter(4, (string)parms[3]);
+					stmt.SetParameter(5, (string)parms[4]);
+					return;
+				case 73 :
+					stmt.SetParameter(1, (int)parms[0]);
+					stmt.SetParameter(2, (string)parms[1]);
+					stmt.SetParameter(3, (long)parms[2]);
+					stmt.SetParameter(4, (string)parms[3]);
+					stmt.SetParameter(5, (string)parms[4]);
+					stmt.SetParameter(6, (string)parms[5]);
+					stmt.SetParameter(7, (string)parms[6]);
+					if ( (bool)parms[7] )
+					{
+						stmt.setNull( 8 , SqlDbType.NChar );
+					}
+					else
+					{
+						stmt.SetParameter(8, (string)parms[8]);
+					}
+					return;
+				case 74 :
+					stmt.SetParameter(1, (string)parms[0]);
+					stmt.SetParameter(2, (bool)parms[1]);
+					stmt.SetParameter(3, (int)parms[2]);
+					stmt.SetParameter(4, (string)parms[3]);
+					stmt.SetParameter(5, (long)parms[4]);
+					stmt.SetParameter(6, (string)parms[5]);
+					stmt.SetParameter(7, (string)parms[6]);
+					return;
+				case 75 :
+					stmt.SetParameter(1, (int)parms[0]);
+					stmt.SetParameter(2, (long)parms[1]);
+					stmt.SetParameter(3, (long)parms[2]);
+					stmt.SetParameter(4, (string)parms[3]);
+					stmt.SetParameter(5, (string)parms[4]);
+					return;
+				case 76 :
+					stmt.SetParameter(1, (int)parms[0]);
+					stmt.SetParameter(2, (long)parms[1]);
+					stmt.SetParameter(3, (long)parms[2]);
+					stmt.SetParameter(4, (string)parms[3]);
+					stmt.SetParameter(5, (string)parms[4]);
+					stmt.SetParameter(6, (string)parms[5]);
+					stmt.SetParameter(7, (string)parms[6]);
+					if ( (bool)parms[7] )
+					{
+						stmt.setNull( 8 , SqlDbType.NChar );
+					}
+					else
+					{
+						stmt.SetParameter(8, (string)parms[8]);
+					}
+					stmt.SetParameterDatetime(9, (DateTime)parms[9]);
+					stmt.SetParameter(10, (string)parms[10]);
+					stmt.SetParameterDatetime(11, (DateTime)parms[11]);
+					stmt.SetParameter(12, (string)parms[12]);
+					return;
+				case 77 :
+					stmt.SetParameter(1, (string)parms[0]);
+					stmt.SetParameter(2, (bool)parms[1]);
+					stmt.SetParameter(3, (int)parms[2]);
+					stmt.SetParameter(4, (long)parms[3]);
+					stmt.SetParameter(5, (long)parms[4]);
+					stmt.SetParameter(6, (string)parms[5]);
+					stmt.SetParameter(7, (string)parms[6]);
+					return;
+				case 78 :
+					stmt.SetParameter(1, (int)parms[0]);
+					stmt.SetParameter(2, (string)parms[1]);
+					stmt.SetParameter(3, (long)parms[2]);
+					stmt.SetParameter(4, (long)parms[3]);
+					return;
+				case 79 :
+					stmt.SetParameter(1, (string)parms[0]);
+					stmt.SetParameter(2, (int)parms[1]);
+					stmt.SetParameter(3, (long)parms[2]);
+					stmt.SetParameter(4, (long)parms[3]);
+					stmt.SetParameter(5, (string)parms[4]);
+					return;
+				case 80 :
+					stmt.SetParameter(1, (int)parms[0]);
+					stmt.SetParameter(2, (long)parms[1]);
+					return;
+				case 81 :
+					stmt.SetParameter(1, (short)parms[0]);
+					return;
+				case 82 :
+					if ( (bool)parms[0] )
+					{
+						stmt.setNull( 1 , SqlDbType.NChar );
+					}
+					else
+					{
+						stmt.SetParameter(1, (string)parms[1]);
+					}
+					if ( (bool)parms[2] )
+					{
+						stmt.setNull( 2 , SqlDbType.NChar );
+					}
+					else
+					{
+						stmt.SetParameter(2, (string)parms[3]);
+					}
+					if ( (bool)parms[4] )
+					{
+						stmt.setNull( 3 , SqlDbType.Int );
+					}
+					else
+					{
+						stmt.SetParameter(3, (int)parms[5]);
+					}
+					if ( (bool)parms[6] )
+					{
+						stmt.setNull( 4 , SqlDbType.NChar );
+					}
+					else
+					{
+						stmt.SetParameter(4, (string)parms[7]);
+					}
+					if ( (bool)parms[8] )
+					{
+						stmt.setNull( 5 , SqlDbType.Bit );
+					}
+					else
+					{
+						stmt.SetParameter(5, (bool)parms[9]);
+					}
+					if ( (bool)parms[10] )
+					{
+						stmt.setNull( 6 , SqlDbType.NChar );
+					}
+					else
+					{
+						stmt.SetParameter(6, (string)parms[11]);
+					}
+					if ( (bool)parms[12] )
+					{
+						stmt.setNull( 7 , SqlDbType.NChar );
+					}
+					else
+					{
+						stmt.SetParameter(7, (string)parms[13]);
+					}
+					stmt.SetParameter(8, (int)parms[14]);
+					stmt.SetParameter(9, (int)parms[15]);
+					stmt.SetParameter(10, (long)parms[16]);
+					stmt.SetParameter(11, (long)parms[17]);
+					return;
+				case 83 :
+					stmt.SetParameter(1, (int)parms[0]);
+					stmt.SetParameter(2, (long)parms[1]);
+					stmt.SetParameter(3, (long)parms[2]);
+					stmt.SetParameter(4, (string)parms[3]);
+					if ( (bool)parms[4] )
+					{
+						stmt.setNull( 5 , SqlDbType.NChar );
+					}
+					else
+					{
+						stmt.SetParameter(5, (string)parms[5]);
+					}
+					if ( (bool)parms[6] )
+					{
+						stmt.setNull( 6 , SqlDbType.Int );
+					}
+					else
+					{
+						stmt.SetParameter(6, (int)parms[7]);
+					}
+					if ( (bool)parms[8] )
+					{
+						stmt.setNull( 7 , SqlDbType.NChar );
+					}
+					else
+					{
+						stmt.SetParameter(7, (string)parms[9]);
+					}
+					if ( (bool)parms[10] )
+					{
+						stmt.setNull( 8 , SqlDbType.Bit );
+					}
+					else
+					{
+						stmt.SetParameter(8, (bool)parms[11]);
+					}
+					if ( (bool)parms[12] )
+					{
+						stmt.setNull( 9 , SqlDbType.NChar );
+					}
+					else
+					{
+						stmt.SetParameter(9, (string)parms[13]);
+					}
+					if ( (bool)parms[14] )
+					{
+						stmt.setNull( 10 , SqlDbType.NChar );
+					}
+					else
+					{
+						stmt.SetParameter(10, (string)parms[15]);
+					}
+					stmt.SetParameter(11, (int)parms[16]);
+					if ( (bool)parms[17] )
+					{
+						stmt.setNull( 12 , SqlDbType.NChar );
+					}
+					else
+					{
+						stmt.SetParameter(12, (string)parms[18]);
+					}
+					if ( (bool)parms[19] )
+					{
+						stmt.setNull( 13 , SqlDbType.DateTime );
+					}
+					else
+					{
+						stmt.SetParameterDatetime(13, (DateTime)parms[20]);
+					}
+					return;
+				case 84 :
+					if ( (bool)parms[0] )
+					{
+						stmt.setNull( 1 , SqlDbType.Int );
+					}
+					else
+					{
+						stmt.SetParameter(1, (long)parms[1]);
+					}
+					return;
+				case 85 :
+					stmt.SetParameter(1, (int)parms[0]);
+					return;
+				case 86 :
+					stmt.SetParameter(1, (int)parms[0]);
+					return;
+				case 87 :
+					stmt.SetParameter(1, (string)parms[0]);
+					stmt.SetParameter(2, (string)parms[1]);
+					stmt.SetParameter(3, (string)parms[2]);
+					return;
+				case 88 :
+					stmt.SetParameter(1, (string)parms[0]);
+					stmt.SetParameter(2, (string)parms[1]);
+					stmt.SetParameter(3, (string)parms[2]);
+					return;
+				case 89 :
+					stmt.SetParameter(1, (string)parms[0]);
+					stmt.SetParameter(2, (string)parms[1]);
+					stmt.SetParameter(3, (string)parms[2]);
+					return;
+				case 90 :
+					stmt.SetParameter(1, (string)parms[0]);
+					stmt.SetParameter(2, (string)parms[1]);
+					return;
+				case 91 :
+					if ( (bool)parms[0] )
+					{
+						stmt.setNull( 1 , SqlDbType.NChar );
+					}
+					else
+					{
+						stmt.SetParameter(1, (string)parms[1]);
+					}
+					stmt.SetParameter(2, (string)parms[2]);
+					stmt.SetParameter(3, (string)parms[3]);
+					stmt.SetParameter(4, (string)parms[4]);
+					return;
+				case 92 :
+					stmt.SetParameter(1, (string)parms[0]);
+					stmt.SetParameter(2, (string)parms[1]);
+					stmt.SetParameter(3, (string)parms[2]);
+					if ( (bool)parms[3] )
+					{
+						stmt.setNull( 4 , SqlDbType.NChar );
+					}
+					else
+					{
+						stmt.SetParameter(4, (string)parms[4]);
+					}
+					return;
+				case 93 :
+					stmt.SetParameter(1, (bool)parms[0]);
+					if ( (bool)parms[1] )
+					{
+						stmt.setNull( 2 , SqlDbType.NChar );
+					}
+					else
+					{
+						stmt.SetParameter(2, (string)parms[2]);
+					}
+					stmt.SetParameter(3, (string)parms[3]);
+					stmt.SetParameter(4, (string)parms[4]);
+					return;
+				case 94 :
+					stmt.SetParameter(1, (string)parms[0]);
+					stmt.SetParameter(2, (string)parms[1]);
+					stmt.SetParameter(3, (bool)parms[2]);
+					if ( (bool)parms[3] )
+					{
+						stmt.setNull( 4 , SqlDbType.NChar );
+					}
+					else
+					{
+						stmt.SetParameter(4, (string)parms[4]);
+					}
+					return;
+				case 95 :
+					stmt.SetParameter(1, (string)parms[0]);
+					stmt.SetParameter(2, (string)parms[1]);
+					stmt.SetParameter(3, (string)parms[2]);
+					if ( (bool)parms[3] )
+					{
+						stmt.setNull( 4 , SqlDbType.NChar );
+					}
+					else
+					{
+						stmt.SetParameter(4, (string)parms[4]);
+					}
+					return;
+				case 96 :
+					stmt.SetParameter(1, (int)parms[0]);
+					stmt.SetParameter(2, (string)parms[1]);
+					return;
+				case 97 :
+					stmt.SetParameter(1, (string)parms[0]);
+					stmt.SetParameter(2, (int)parms[1]);
+					stmt.SetParameter(3, (long)parms[2]);
+					return;
+				case 98 :
+					if ( (bool)parms[0] )
+					{
+						stmt.setNull( 1 , SqlDbType.Int );
+					}
+					else
+					{
+						stmt.SetParameter(1, (long)parms[1]);
+					}
+					stmt.SetParameter(2, (string)parms[2]);
+					stmt.SetParameter(3, (int)parms[3]);
+					return;
+				case 99 :
+					stmt.SetParameter(1, (int)parms[0]);
+					stmt.SetParameter(2, (long)parms[1]);
+					stmt.SetParameter(3, (string)parms[2]);
+					return;
+			}
+		}
+
+		public string getDataStoreName( )
+		{
+			// The import writes through the GAM data store, like the other helpers.
+			return "GAM";
 		}
 	}
 }

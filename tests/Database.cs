@@ -1,0 +1,40 @@
+using System;
+using System.IO;
+using GeneXus.Configuration;
+using Npgsql;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace Security.Tests
+{
+   /// <summary>The program's own settings file, and a database laid anew from the shipped schema.</summary>
+   public static class Database
+   {
+      public static string Dir => AppDomain.CurrentDomain.BaseDirectory;
+
+      public static void Reset( )
+      {
+         Config.ConfigFileName = Path.Combine(Dir, "brivotor.config");
+         Execute("DROP SCHEMA public CASCADE; CREATE SCHEMA public;" + File.ReadAllText(Path.Combine(Dir, "schema.sql")));
+      }
+
+      public static void Execute( string sql )
+      {
+         using ( NpgsqlConnection c = new NpgsqlConnection(Config.GetValue("Connection")) )
+         {
+            c.Open();
+            new NpgsqlCommand(sql, c).ExecuteNonQuery();
+         }
+      }
+
+      public static object Scalar( string sql )
+      {
+         using ( NpgsqlConnection c = new NpgsqlConnection(Config.GetValue("Connection")) )
+         {
+            c.Open();
+            return new NpgsqlCommand(sql, c).ExecuteScalar();
+         }
+      }
+   }
+}
