@@ -4,6 +4,7 @@ using GeneXus.Data.NTier;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using System;
+using Jalnora.Security.API;
 
 namespace GeneXus.Security.API
 {
@@ -345,11 +346,7 @@ namespace GeneXus.Security.API
 
 		private void executePrivate( )
 		{
-			// AV172UpdateEventSubscriptions and AV173DisableUpdateRolePermission are never
-			// assigned, so they always pass their default false. Callers therefore cannot enable
-			// event subscription updates or disable role permission updates through this entry
-			// point.
-			new dp_importgamdatainternal(context ).execute( AV138pAdminName,  AV139pAdminPass,  AV8AdminUserName,  AV134pPackageDirPath,  AV103UpdateRepository,  AV105UpdateSecurityPolicy,  AV106UpdateUser,  AV104UpdateRoles,  AV172UpdateEventSubscriptions,  AV167pCompVar_Apps,  AV50FinalGamVersion,  AV130UseExportedConnections,  AV122GenerateDefaultConnection,  AV133pConnectionGamFilePath,  AV146CreateNewRepository,  AV153UsedRepositoryGUID,  AV148pRepositoryCreateJson,  AV158IsVerboseMode,  AV159UpdateAuthenticationTypes,  AV161AdminRoleGUID,  AV35Apps,  AV171Keys,  AV173DisableUpdateRolePermission);
+			new dp_importgamdatainternal(context ).execute( AV138pAdminName,  AV139pAdminPass,  AV8AdminUserName,  AV134pPackageDirPath,  AV103UpdateRepository,  AV105UpdateSecurityPolicy,  AV106UpdateUser,  AV104UpdateRoles,  AV167pCompVar_Apps,  AV50FinalGamVersion,  AV130UseExportedConnections,  AV122GenerateDefaultConnection,  AV133pConnectionGamFilePath,  AV146CreateNewRepository,  AV153UsedRepositoryGUID,  AV148pRepositoryCreateJson,  AV158IsVerboseMode,  AV159UpdateAuthenticationTypes,  AV161AdminRoleGUID,  AV35Apps,  AV171Keys);
 			// Cleanup runs only on normal completion; if the internal import throws, connections
 			// are not closed here.
 			cleanup();

@@ -6,6 +6,7 @@ using GeneXus.Utils;
 using GeneXus.Data;
 using GeneXus.Data.ADO;
 using GeneXus.Data.NTier;
+using Jalnora.Security.API;
 namespace GeneXus.Security.API
 {
 	public class gamrepositorynew_internal : GXProcedure

@@ -19,6 +19,7 @@ using GeneXus.Script;
 using System.Runtime.Remoting;
 using System.Runtime.Remoting.Messaging;
 using GeneXus.Data.NTier.ADO;
+using GeneXus.Programs.genexussecuritycommon;
 namespace Jalnora.Security.API
 {
 	public partial class importrepository : GXProcedure

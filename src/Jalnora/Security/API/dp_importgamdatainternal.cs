@@ -3,6 +3,7 @@ using System;
 using GeneXus.Application;
 using GeneXus.Utils;
 using GeneXus.Data.NTier;
+using GeneXus.Procedure;
 using System.Threading;
 namespace Jalnora.Security.API {
 /// <summary>

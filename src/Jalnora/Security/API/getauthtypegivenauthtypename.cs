@@ -6,6 +6,7 @@ using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using System.Threading;
+using GeneXus.Procedure;
 namespace Jalnora.Security.API {
 /// <summary>
 /// Looks up the type of an enabled authentication type in the given repository by name, matching

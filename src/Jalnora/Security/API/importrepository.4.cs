@@ -8,6 +8,7 @@ using GeneXus.Encryption;
 using GeneXus.Http.Client;
 using System.Web.Services;
 using System.Web.Services.Protocols;
+using GeneXus.Programs.genexussecuritycommon;
 namespace Jalnora.Security.API
 {
    public partial class importrepository : GXProcedure

@@ -1,0 +1,174 @@
+using System;
+using GeneXus.Utils;
+using GeneXus.Procedure;
+using GeneXus.Programs.genexussecuritycommon;
+namespace Jalnora.Security.API
+{
+   public partial class importrepository : GXProcedure
+   {
+      /// <summary>
+      /// The import's main body: set-up, the check that every package file exists, the target
+      /// repository, the pre-pass (S191, S361), the per-file sections and the finish (commit or
+      /// rollback, summary, result).
+      /// </summary>
+      void executePrivate( )
+      {
+         /* GeneXus formulas */
+         /* Output device settings */
+         AV92PackageDirPath = AV169pPackageDirPath;
+         AV73MSG_CANT_OPEN_FILE = "[ERR] Can't open file {0}";
+         AV74MSG_CANT_READ_LINE = "[ERR] Can't read a line of file {0}";
+         AV183MSG_END_IMPORT = "Import of {0} ended";
+         AV76MSG_FILE_NOT_FOUND = "[ERR] File not found: {0}";
+         AV77MSG_IMPORT_ERR = "The import ended with errors";
+         AV78MSG_IMPORT_SUC = "The import ended successfully";
+         AV176MSG_INSERT = "[INS] {0}";
+         AV195MSG_INSERT_ERROR = "[ERR] Can't insert {0}";
+         AV79MSG_NO_REGS_INS = "No records";
+         AV80MSG_ROLLING_BACK = "[ERR] Rolling back";
+         AV81MSG_ROLLING_BACK_FAIL = "[ERR] Rollback failed";
+         AV82MSG_SEPARATOR = "==========";
+         AV83MSG_START_IMPORT = "Import of {0} started";
+         AV177MSG_TAB = "   ";
+         AV178MSG_TOTAL_INSERTED = "Inserted: {0}";
+         AV179MSG_TOTAL_UPDATED = "Updated: {0}";
+         AV84MSG_TRN_ERROR = "[ERR] {0}";
+         AV85MSG_TRN_OK = "[OK] {0}";
+         AV180MSG_UPDATE = "[UPD] {0}";
+         AV191IsDebug = false;
+         AV175InsRegistersCount = 0;
+         AV181UpdRegistersCount = 0;
+         AV182WarningCount = 0;
+         AV54Error = false;
+         /* The keys: two comma-separated keys give the local key (S411). */
+         AV201KeysColl = GxRegex.Split(AV200Keys, ",");
+         AV202Key1 = ((AV201KeysColl.Count>=1) ? StringUtil.Trim( AV201KeysColl.GetString(1)) : "");
+         AV203Key2 = ((AV201KeysColl.Count>=2) ? StringUtil.Trim( AV201KeysColl.GetString(2)) : "");
+         S411 ();
+         if (returnInSub) return;
+         /* The applications to import: A all, N none, C the listed GUIDs. */
+         AV38AppsToImport.Clear();
+         AV432GXV1 = 1;
+         while ( AV432GXV1 <= AV37Apps.gxTpr_Customimporttype.Count )
+         {
+            AV165App = ((SdtDP_AppsToImportSDT_App)AV37Apps.gxTpr_Customimporttype.Item(AV432GXV1));
+            AV38AppsToImport.Add(StringUtil.Lower( StringUtil.Trim( AV165App.gxTpr_Guid)), 0);
+            AV432GXV1 = (int)(AV432GXV1+1);
+         }
+         AV93PrintMessage = StringUtil.StringReplace( AV83MSG_START_IMPORT, "{0}", StringUtil.Trim( AV92PackageDirPath));
+         S161 ();
+         if (returnInSub) return;
+         S151 ();
+         if (returnInSub) return;
+         if ( ! AV54Error )
+         {
+            /* The target repository */
+            if ( AV52CreateNewRepository )
+            {
+               S431 ();
+               if (returnInSub) return;
+            }
+            else
+            {
+               AV99RepGUID = AV138UsedRepositoryGUID;
+               AV433GXLvl1 = 0;
+               /* Using cursor P00DJ3 */
+               pr_default.execute(1, new Object[] {AV99RepGUID});
+               while ( (pr_default.getStatus(1) != 101) )
+               {
+                  A285RepGUID = P00DJ3_A285RepGUID[0];
+                  A1RepId = P00DJ3_A1RepId[0];
+                  A200RepVer = P00DJ3_A200RepVer[0];
+                  A201RepUpg = P00DJ3_A201RepUpg[0];
+                  A908RepAllowOauthAccess = P00DJ3_A908RepAllowOauthAccess[0];
+                  A993RepUserIdentification = P00DJ3_A993RepUserIdentification[0];
+                  A738RepUserEmailUnique = P00DJ3_A738RepUserEmailUnique[0];
+                  AV433GXLvl1 = 1;
+                  AV100RepId = A1RepId;
+                  AV214CacheRepository.gxTpr_Id = A1RepId;
+                  AV214CacheRepository.gxTpr_Guid = StringUtil.Trim( A285RepGUID);
+                  AV214CacheRepository.gxTpr_Allowoauthaccess = A908RepAllowOauthAccess;
+                  AV214CacheRepository.gxTpr_Useridentification = A993RepUserIdentification;
+                  AV214CacheRepository.gxTpr_Useremailisunique = A738RepUserEmailUnique;
+                  if (true) break;
+               }
+               pr_default.close(1);
+               if ( AV433GXLvl1 == 0 )
+               {
+                  AV54Error = true;
+                  AV61GAMErrorMessages = 3;
+                  AV55ErrorMsg = StringUtil.Format( gxdomaingamerrormessages.getDescription(context,(long)(AV61GAMErrorMessages)), AV99RepGUID, "", "", "", "", "", "", "", "");
+                  S291 ();
+                  if (returnInSub) return;
+               }
+            }
+         }
+         if ( ! AV54Error )
+         {
+            /* Pre-pass: the roles and policies to import */
+            S191 ();
+            if (returnInSub) return;
+            if ( ! AV54Error && ! String.IsNullOrEmpty(StringUtil.RTrim( AV159AdminRoleGUID)) )
+            {
+               S361 ();
+               if (returnInSub) return;
+            }
+         }
+         if ( ! AV54Error )
+         {
+            /* The per-file sections, in the order S151 checks the files */
+            S421 ();
+            if (returnInSub) return;
+         }
+         /* The finish */
+         if ( ! AV54Error && AV52CreateNewRepository && ! String.IsNullOrEmpty(StringUtil.RTrim( AV159AdminRoleGUID)) )
+         {
+            S351 ();
+            if (returnInSub) return;
+         }
+         if ( AV54Error )
+         {
+            if ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV55ErrorMsg)) && ( AV56Errors.Count == 0 ) )
+            {
+               AV61GAMErrorMessages = 1;
+               S291 ();
+               if (returnInSub) return;
+            }
+            AV93PrintMessage = AV80MSG_ROLLING_BACK;
+            S161 ();
+            if (returnInSub) return;
+            context.RollbackDataStores("importrepository",pr_default);
+            AV49Connections.Clear();
+         }
+         else
+         {
+            S381 ();
+            if (returnInSub) return;
+         }
+         S321 ();
+         if (returnInSub) return;
+         AV67isOK = (bool)(!AV54Error);
+         cleanup();
+      }
+
+      /// <summary>
+      /// The per-file import sections (issues 6 to 8 write them).
+      /// </summary>
+      protected void S421( )
+      {
+         /* 'IMPORT_SECTIONS' Routine */
+      }
+
+      /// <summary>
+      /// Creates the new repository from AV110RepositoryCreate (issue 9 writes it).
+      /// </summary>
+      protected void S431( )
+      {
+         /* 'CREATE_NEW_REPOSITORY' Routine */
+      }
+
+      int AV432GXV1 ;
+      short AV433GXLvl1 ;
+   }
+
+}
