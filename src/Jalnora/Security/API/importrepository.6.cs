@@ -27,6 +27,7 @@ using GeneXus.Util;
 using GeneXus.Utils;
 using GeneXus.Procedure;
 using GeneXus.Jalnora.Security.Web;
+using GeneXus.Security.API;
 namespace Jalnora.Security.API
 {
    public partial class importrepository : GXProcedure

@@ -152,11 +152,24 @@ namespace Jalnora.Security.API
       }
 
       /// <summary>
-      /// The per-file import sections (issues 6 to 8 write them).
+      /// The per-file import sections, in the order S151 checks the files. Each stops the import
+      /// by setting AV54Error.
       /// </summary>
       protected void S421( )
       {
          /* 'IMPORT_SECTIONS' Routine */
+         S441 ();
+         if (returnInSub) return;
+         if ( ! AV54Error )
+         {
+            S451 ();
+            if (returnInSub) return;
+         }
+         if ( ! AV54Error )
+         {
+            S461 ();
+            if (returnInSub) return;
+         }
       }
 
       /// <summary>

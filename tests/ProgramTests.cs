@@ -1,0 +1,33 @@
+using System;
+using System.IO;
+using Xunit;
+
+namespace Security.Tests
+{
+   public class ProgramTests
+   {
+      [Fact]
+      public void WrongAdministratorPasswordImportsNothing( )
+      {
+         Database.Reset();
+         string output = Program.Run(password: "wrong");
+         Assert.Contains(">>> Error", output);
+         Assert.DoesNotContain("Previous data recopilation", output);
+         Assert.Equal(1L, Convert.ToInt64(Database.Scalar("SELECT COUNT(*) FROM \"REPOSITORY\"")));
+      }
+
+      [Fact]
+      public void MissingPackageFileIsNamed( )
+      {
+         Database.Reset();
+         string dir = Path.Combine(Database.Dir, "data", "incomplete");
+         Directory.CreateDirectory(dir);
+         foreach ( string f in Directory.GetFiles(Path.Combine(Database.Dir, "data", "package")) )
+            File.Copy(f, Path.Combine(dir, Path.GetFileName(f)), true);
+         File.Delete(Path.Combine(dir, "Browsers.json"));
+         string output = Program.Run(package: "incomplete");
+         Assert.Contains("Browsers.json", output);
+         Assert.Contains(">>> Error", output);
+      }
+   }
+}
