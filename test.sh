@@ -19,4 +19,5 @@ su postgres -c "psql -qtc \"SELECT 1 FROM pg_database WHERE datname='security'\"
 su postgres -c "psql -q -d security -c \"DROP SCHEMA public CASCADE; CREATE SCHEMA public AUTHORIZATION security;\"" 2>/dev/null
 PGPASSWORD=security psql -q -h localhost -U security -d security -f src/schema.sql >/dev/null
 dotnet build tests/Security.Tests.csproj -v q -nologo
+dotnet build example/Example.csproj -v q -nologo
 dotnet test tests/Security.Tests.csproj --no-build -nologo "$@"
