@@ -15,6 +15,7 @@ namespace GeneXus.Programs.genexussecuritycommon {
       {
          domain[(long)2] = "Repository not found.";
          domain[(long)7] = "User not found.";
+         domain[(long)11] = "The user password is not valid.";
          domain[(long)42] = "The data could not be saved.";
          domain[(long)46] = "The repository namespace is required.";
          domain[(long)63] = "The user e-mail is required.";
@@ -32,6 +33,7 @@ namespace GeneXus.Programs.genexussecuritycommon {
          domain[(long)336] = "You must configure an existing role in AdministratorRoleId property.";
          domain[(long)337] = "The authentication master repository was not found.";
          domain[(long)338] = "The authentication type was not found in the authentication master repository.";
+         domain[(long)339] = "The repository connection was not found.";
       }
 
       public static string getDescription( IGxContext context ,

@@ -96,8 +96,8 @@ namespace Jalnora.Security.API
                if ( AV433GXLvl1 == 0 )
                {
                   AV54Error = true;
-                  AV61GAMErrorMessages = 3;
-                  AV55ErrorMsg = StringUtil.Format( gxdomaingamerrormessages.getDescription(context,(long)(AV61GAMErrorMessages)), AV99RepGUID, "", "", "", "", "", "", "", "");
+                  AV61GAMErrorMessages = 2;
+                  AV55ErrorMsg = gxdomaingamerrormessages.getDescription(context,(long)(AV61GAMErrorMessages));
                   S291 ();
                   if (returnInSub) return;
                }
@@ -130,7 +130,6 @@ namespace Jalnora.Security.API
          {
             if ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV55ErrorMsg)) && ( AV56Errors.Count == 0 ) )
             {
-               AV61GAMErrorMessages = 1;
                S291 ();
                if (returnInSub) return;
             }
