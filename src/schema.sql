@@ -243,7 +243,7 @@ CREATE TABLE "USER" (
    "USERSTATE" varchar(254),
    "COUNTRYID" varchar(9),
    "USERPOSTCODE" varchar(60),
-   "USERLNG" varchar(3),
+   "USERLNG" varchar(20), -- a language tag such as "en-US", as gamrepositorynew_internal saves it
    "USERTIMEZONE" varchar(60),
    "USERNOTRCVINF" smallint,
    "USERPHOTO" text,
