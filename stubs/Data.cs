@@ -184,6 +184,15 @@ namespace GeneXus.Data.NTier
       {
          ((FieldSetter)stmt).BindParDefs(parms);
       }
+
+      /// <summary>
+      /// A cursor given values through dynParam: { SQL, short[] } built from those values, where a 1 in the short
+      /// array marks a parameter the SQL leaves out. The flags come first in the parms setParameters gets.
+      /// </summary>
+      public virtual Object[] getDynamicStatement( int cursor , IGxContext context , Object[] dynConstraints )
+      {
+         return null;
+      }
    }
 
    public interface IDataStoreProvider
@@ -374,6 +383,16 @@ namespace GeneXus.Data.NTier
       public void execute( int cursor , Object[] parms )
       {
          CursorDef def = Def(cursor);
+         if ( dynamic.TryGetValue(cursor, out Object[] dyn) && helper is DataStoreHelperBase dynHelper )
+         {
+            Object[] stmt = dynHelper.getDynamicStatement(cursor, context, (Object[])dyn[0]);
+            short[] skip = (short[])stmt[1];
+            Object[] all = new Object[skip.Length + ( parms?.Length ?? 0 )];
+            for ( int i = 0 ; i < all.Length ; i++ )
+               all[i] = i < skip.Length ? skip[i] : parms[i - skip.Length];
+            def = new CursorDef(def.Name, (string)stmt[0], GxErrorMask.GX_NOMASK, def.ParmDefs);
+            parms = all;
+         }
          if ( def.IsSelect )
          {
             List<Object[]> list = new List<Object[]>();

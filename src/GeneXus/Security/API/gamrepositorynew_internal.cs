@@ -7,6 +7,7 @@ using GeneXus.Data;
 using GeneXus.Data.ADO;
 using GeneXus.Data.NTier;
 using Jalnora.Security.API;
+using Jalnora.Security.API.Oracle;
 namespace GeneXus.Security.API
 {
 	public class gamrepositorynew_internal : GXProcedure

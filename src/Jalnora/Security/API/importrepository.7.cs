@@ -177,6 +177,67 @@ namespace Jalnora.Security.API
       protected void S431( )
       {
          /* 'CREATE_NEW_REPOSITORY' Routine */
+         // The routine's own values: the creation result, its errors, the connection it gives.
+         bool AV434isOK ;
+         GXBaseCollection<SdtErrorSDT> AV435Errors ;
+         SdtConnection AV436Connection ;
+         int AV437GXV1 ;
+         // The administrator role and a default security policy are created with the repository;
+         // the package's roles and policies are imported into it afterwards.
+         new GeneXus.Security.API.gamrepositorynew_internal(context ).execute(  AV110RepositoryCreate,  0,  true,  true, out  AV112RepositoryNew, out  AV434isOK, out  AV435Errors) ;
+         if ( ! AV434isOK )
+         {
+            // Its errors end the import; a failure that gave none is reported as error 115.
+            AV54Error = true;
+            AV61GAMErrorMessages = 115;
+            AV55ErrorMsg = gxdomaingamerrormessages.getDescription(context,(long)(AV61GAMErrorMessages));
+            AV437GXV1 = 1;
+            while ( AV437GXV1 <= AV435Errors.Count )
+            {
+               AV57ErrorSDT = ((SdtErrorSDT)AV435Errors.Item(AV437GXV1));
+               AV56Errors.Add(AV57ErrorSDT, 0);
+               AV93PrintMessage = StringUtil.StringReplace( AV84MSG_TRN_ERROR, "{0}", StringUtil.Trim( AV57ErrorSDT.gxTpr_Message));
+               S161 ();
+               if (returnInSub) return;
+               AV437GXV1 = (int)(AV437GXV1+1);
+            }
+         }
+         else
+         {
+            // The new repository is the target, read back as an existing one is.
+            AV100RepId = AV112RepositoryNew.gxTpr_Id;
+            AV99RepGUID = StringUtil.Trim( AV112RepositoryNew.gxTpr_Guid);
+            /* Using cursor P00DJ3 */
+            pr_default.execute(1, new Object[] {AV99RepGUID});
+            while ( (pr_default.getStatus(1) != 101) )
+            {
+               A285RepGUID = P00DJ3_A285RepGUID[0];
+               A1RepId = P00DJ3_A1RepId[0];
+               A200RepVer = P00DJ3_A200RepVer[0];
+               A201RepUpg = P00DJ3_A201RepUpg[0];
+               A908RepAllowOauthAccess = P00DJ3_A908RepAllowOauthAccess[0];
+               A993RepUserIdentification = P00DJ3_A993RepUserIdentification[0];
+               A738RepUserEmailUnique = P00DJ3_A738RepUserEmailUnique[0];
+               AV214CacheRepository.gxTpr_Id = A1RepId;
+               AV214CacheRepository.gxTpr_Guid = StringUtil.Trim( A285RepGUID);
+               AV214CacheRepository.gxTpr_Allowoauthaccess = A908RepAllowOauthAccess;
+               AV214CacheRepository.gxTpr_Useridentification = A993RepUserIdentification;
+               AV214CacheRepository.gxTpr_Useremailisunique = A738RepUserEmailUnique;
+               if (true) break;
+            }
+            pr_default.close(1);
+            // Its connection, as the REPOSITORYCONNECTION row stores it (the password encrypted
+            // with the repository key), is the one the connection file is written for.
+            AV436Connection = new SdtConnection(context);
+            AV436Connection.gxTpr_Name = StringUtil.Trim( AV112RepositoryNew.gxTpr_Name);
+            AV436Connection.gxTpr_Repository = AV99RepGUID;
+            AV436Connection.gxTpr_Username = AV112RepositoryNew.gxTpr_Connectionusername;
+            AV436Connection.gxTpr_Userpassword = Encrypt64( AV112RepositoryNew.gxTpr_Connectionuserpassword, AV112RepositoryNew.gxTpr_Encriptionkey);
+            AV49Connections.Add(AV436Connection, 0);
+            AV93PrintMessage = StringUtil.StringReplace( AV176MSG_INSERT, "{0}", "Repository "+StringUtil.Trim( AV112RepositoryNew.gxTpr_Name)+" ("+AV99RepGUID+")");
+            S161 ();
+            if (returnInSub) return;
+         }
       }
 
       int AV432GXV1 ;

@@ -7,6 +7,7 @@ using GeneXus.Data.NTier.ADO;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Programs.genexussecuritycommon;
+using GeneXus.Security.API;
 namespace Jalnora.Security.API.Oracle
 {
 	/// <summary>
@@ -42,11 +43,11 @@ namespace Jalnora.Security.API.Oracle
 
 		public void execute( string aP0_GAMMode ,
                              ref SdtCacheRepository aP1_CacheRepository ,
-                             out IGxCollection aP2_Errors )
+                             out GXBaseCollection<SdtErrorSDT> aP2_Errors )
 		{
 			this.AV8GAMMode = aP0_GAMMode;
 			this.AV14CacheRepository = aP1_CacheRepository;
-			this.AV15Errors = new GxObjectCollection( context, "ErrorSDT", "jalnora.security", "SdtErrorSDT", "Jalnora.Security.API.Oracle") ;
+			this.AV15Errors = new GXBaseCollection<SdtErrorSDT>( context, "ErrorSDT", "jalnora.security") ;
 			initialize();
 			executePrivate();
 			aP1_CacheRepository=this.AV14CacheRepository;
@@ -58,7 +59,7 @@ namespace Jalnora.Security.API.Oracle
 		{
 			this.AV8GAMMode = aP0_GAMMode;
 			this.AV14CacheRepository = aP1_CacheRepository;
-			this.AV15Errors = new GxObjectCollection( context, "ErrorSDT", "jalnora.security", "SdtErrorSDT", "Jalnora.Security.API.Oracle") ;
+			this.AV15Errors = new GXBaseCollection<SdtErrorSDT>( context, "ErrorSDT", "jalnora.security") ;
 			initialize();
 			executePrivate();
 			aP1_CacheRepository=this.AV14CacheRepository;
@@ -74,7 +75,7 @@ namespace Jalnora.Security.API.Oracle
 			objgamapirepositorycache = new gamapirepositorycache();
 			objgamapirepositorycache.AV8GAMMode = aP0_GAMMode;
 			objgamapirepositorycache.AV14CacheRepository = aP1_CacheRepository;
-			objgamapirepositorycache.AV15Errors = new GxObjectCollection( context, "ErrorSDT", "jalnora.security", "SdtErrorSDT", "Jalnora.Security.API.Oracle") ;
+			objgamapirepositorycache.AV15Errors = new GXBaseCollection<SdtErrorSDT>( context, "ErrorSDT", "jalnora.security") ;
 			objgamapirepositorycache.context.SetSubmitInitialConfig(context);
 			objgamapirepositorycache.initialize();
 			// Runs on a pool thread with a separate instance. The values copied back below come
@@ -258,7 +259,7 @@ namespace Jalnora.Security.API.Oracle
 		private SdtCacheRepository aP1_CacheRepository ;
 		private IGxCollection aP2_Errors ;
 		[ObjectCollection(ItemType=typeof( SdtErrorSDT ))]
-		private IGxCollection AV15Errors ;
+		private GXBaseCollection<SdtErrorSDT> AV15Errors ;
 		private SdtCacheRepository AV14CacheRepository ;
 		private SdtErrorSDT AV9Error ;
 	}

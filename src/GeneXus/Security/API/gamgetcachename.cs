@@ -1,0 +1,103 @@
+using System;
+using GeneXus.Application;
+using GeneXus.Data;
+using GeneXus.Data.NTier;
+using GeneXus.Procedure;
+using GeneXus.Utils;
+using Jalnora.Security.API;
+
+namespace GeneXus.Security.API
+{
+	/// <summary>
+	/// Gives the name of the cache that holds one kind of entry ("RepositoryGAM", "Applications",
+	/// ...): the kind, trimmed, after the prefix "Security.", so these caches never share a name
+	/// with another program's caches.
+	/// </summary>
+	public class gamgetcachename : GXProcedure
+	{
+		public gamgetcachename( )
+		{
+			context = new GxContext();
+			Data.NTier.DataStoreUtil.LoadDataStores( context);
+			IsMain = true;
+			context.SetDefaultTheme("Modern", false);
+		}
+
+		public gamgetcachename( IGxContext context )
+		{
+			this.context = context;
+			IsMain = false;
+		}
+
+		public void execute( string aP0_CacheKind ,
+		                     out string aP1_CacheName )
+		{
+			this.AV8CacheKind = aP0_CacheKind;
+			this.AV9CacheName = "" ;
+			initialize();
+			executePrivate();
+			aP1_CacheName=this.AV9CacheName;
+		}
+
+		public string executeUdp( string aP0_CacheKind )
+		{
+			execute(aP0_CacheKind, out aP1_CacheName);
+			return AV9CacheName ;
+		}
+
+		public void executeSubmit( string aP0_CacheKind ,
+		                           out string aP1_CacheName )
+		{
+			gamgetcachename objgamgetcachename;
+			objgamgetcachename = new gamgetcachename();
+			objgamgetcachename.AV8CacheKind = aP0_CacheKind;
+			objgamgetcachename.AV9CacheName = "" ;
+			objgamgetcachename.context.SetSubmitInitialConfig(context);
+			objgamgetcachename.initialize();
+			Submit( executePrivateCatch,objgamgetcachename);
+			aP1_CacheName=this.AV9CacheName;
+		}
+
+		void executePrivateCatch( object stateInfo )
+		{
+			try
+			{
+				((gamgetcachename)stateInfo).executePrivate();
+			}
+			catch ( Exception e )
+			{
+				GXUtil.SaveToEventLog("GeneXus 18 U6 - Trunk", e);
+				throw;
+			}
+		}
+
+		void executePrivate( )
+		{
+			AV9CacheName = "Security."+StringUtil.Trim( AV8CacheKind);
+			cleanup();
+		}
+
+		public override void cleanup( )
+		{
+			CloseOpenCursors();
+			if ( IsMain )
+			{
+				context.CloseConnections();
+			}
+			ExitApp();
+		}
+
+		protected void CloseOpenCursors( )
+		{
+		}
+
+		public override void initialize( )
+		{
+		}
+
+		private string AV8CacheKind ;
+		private string AV9CacheName ;
+		private string aP1_CacheName ;
+	}
+
+}
