@@ -17,7 +17,7 @@ namespace Security.Tests
       {
          Config.ConfigFileName = Path.Combine(Dir, "brivotor.config");
          // Connections that earlier tests left open in their contexts would hold locks on the tables.
-         Execute("SELECT pg_terminate_backend(pid) FROM pg_stat_activity WHERE datname = current_database() AND pid <> pg_backend_pid()");
+         Execute("SELECT pg_terminate_backend(pid) FROM pg_stat_activity WHERE datname = current_database() AND usename = current_user AND backend_type = 'client backend' AND pid <> pg_backend_pid()");
          NpgsqlConnection.ClearAllPools();
          Execute("DROP SCHEMA public CASCADE; CREATE SCHEMA public;" + File.ReadAllText(Path.Combine(Dir, "schema.sql")));
       }

@@ -74,7 +74,7 @@ namespace Security.Tests
       /// The package's roles go into the new repository, and the administrator role it names is given to the new
       /// administrator.
       /// </summary>
-      [Fact(Skip = "awaits the import sections")]
+      [Fact]
       public void ImportsThePackageIntoTheNewRepository( )
       {
          Database.Reset();

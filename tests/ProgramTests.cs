@@ -29,5 +29,18 @@ namespace Security.Tests
          Assert.Contains("Browsers.json", output);
          Assert.Contains(">>> Error", output);
       }
+
+      [Fact]
+      public void CompletePackageWritesTheConnectionFile( )
+      {
+         Database.Reset();
+         string file = Path.Combine(Database.Dir, "data", "connection.gam");
+         File.Delete(file);
+         string output = Program.Run(connectionFile: file, update: true);
+         Assert.Contains(">>> Success", output);
+         string xml = File.ReadAllText(file);
+         Assert.StartsWith("<ConnectionCollection>", xml.Trim());
+         Assert.Contains("<Repository>" + Program.MasterRepository + "</Repository>", xml);
+      }
    }
 }

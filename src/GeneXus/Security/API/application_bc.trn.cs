@@ -212,6 +212,14 @@ namespace GeneXus.Security.API {
 
       protected void InsertApplication( )
       {
+         if ( A131AppId == 0 )
+         {
+            /* Using cursor BC00B12 */
+            pr_default.execute(10, new Object[] {A1RepId});
+            A131AppId = (long)(BC00B12_A131AppId[0]+1);
+            pr_default.close(10);
+            bcApplication.gxTpr_Appid = A131AppId;
+         }
          /* Using cursor BC00B4 */
          pr_default.execute(2, new Object[] {A1RepId, A131AppId, A311AppGUID, A325AppVer, A310AppName, A445AppDsc, A641AppCurEnvId, A326AppComName, A572AppCopyright, A436AppParAppId, A644AppBaseAppId, A640AppRetMnuOptWithoutPrm, A1025AppAccessReqPrm, A573AppOrder, A748AppIsBaseApplication, A869AppCliUserGUID, A868AppCliSecret, A870AppCliImageURL, A871AppCliSiteURL, A872AppCliSiteDomain, A873AppCliRevoked, A1075AppCliAllowRemoteAuth, A1077AppCliAllowGetUserRoles, A1078AppCliAllowGetUserAdditionalDa, A1076AppCliLocalLoginURL, A1029AppCliAccessUniqueByUser, A1035AppCliAutoRegAnomymousUser, A913AppCliEncKey, A934AppCliDefPrmGUID, A897AppType, A328AppTypeId});
          pr_default.close(2);
@@ -462,6 +470,7 @@ namespace GeneXus.Security.API {
          BC00B2_A328AppTypeId = new long[1] ;
          BC00B3_A1RepId = new int[1] ;
          BC00B3_A131AppId = new long[1] ;
+         BC00B12_A131AppId = new long[1] ;
          BC00B6_A658AppLngId = new string[] {""} ;
          BC00B6_A659AppNameLng = new string[] {""} ;
          BC00B6_A660AppDscLng = new string[] {""} ;
@@ -493,6 +502,9 @@ namespace GeneXus.Security.API {
                 ,new Object[] {
                }
                 ,new Object[] {
+               }
+                ,new Object[] {
+               BC00B12_A131AppId
                }
             }
          );
@@ -583,6 +595,7 @@ namespace GeneXus.Security.API {
       private long[] BC00B2_A328AppTypeId ;
       private int[] BC00B3_A1RepId ;
       private long[] BC00B3_A131AppId ;
+      private long[] BC00B12_A131AppId ;
       private string[] BC00B6_A658AppLngId ;
       private string[] BC00B6_A659AppNameLng ;
       private string[] BC00B6_A660AppDscLng ;
@@ -611,6 +624,7 @@ namespace GeneXus.Security.API {
           ,new ForEachCursor(def[7])
           ,new UpdateCursor(def[8])
           ,new UpdateCursor(def[9])
+          ,new ForEachCursor(def[10])
          };
       }
 
@@ -629,6 +643,7 @@ namespace GeneXus.Security.API {
             Object[] prmBC00B9;
             Object[] prmBC00B10;
             Object[] prmBC00B11;
+            Object[] prmBC00B12;
             // Reads the Application row by its key, for Load.
             prmBC00B2 = new Object[] {
             new Object[] {"?RepId",GXType.Int32,9,0} ,
@@ -735,6 +750,10 @@ namespace GeneXus.Security.API {
             new Object[] {"?RepId",GXType.Int32,9,0} ,
             new Object[] {"?AppId",GXType.Int64,12,0}
             };
+            // The highest AppId of the repository: a new application saved with AppId 0 takes the next one.
+            prmBC00B12 = new Object[] {
+            new Object[] {"?RepId",GXType.Int32,9,0}
+            };
             // Inserts one Property line.
             prmBC00B11 = new Object[] {
             new Object[] {"?RepId",GXType.Int32,9,0} ,
@@ -754,6 +773,7 @@ namespace GeneXus.Security.API {
                 ,new CursorDef("BC00B9", "SELECT \"APPPROPID\", \"APPPROPTOKEN\", \"APPPROPVALUE\" FROM \"APPLICATIONPROP\" WHERE \"REPID\" = ? AND \"APPID\" = ? ORDER BY \"APPPROPID\", \"APPPROPTOKEN\" ",false, GxErrorMask.GX_NOMASK, false, this,prmBC00B9,1, GxCacheFrequency.OFF ,false,true )
                 ,new CursorDef("BC00B10", "DELETE FROM \"APPLICATIONPROP\"  WHERE \"REPID\" = ? AND \"APPID\" = ?", GxErrorMask.GX_NOMASK,prmBC00B10)
                 ,new CursorDef("BC00B11", "INSERT INTO \"APPLICATIONPROP\"(\"REPID\", \"APPID\", \"APPPROPID\", \"APPPROPTOKEN\", \"APPPROPVALUE\") VALUES(?, ?, ?, ?, ?)", GxErrorMask.GX_NOMASK,prmBC00B11)
+                ,new CursorDef("BC00B12", "SELECT MAX(\"APPID\") FROM \"APPLICATION\" WHERE \"REPID\" = ? ",false, GxErrorMask.GX_NOMASK, false, this,prmBC00B12,1, GxCacheFrequency.OFF ,false,true )
              };
          }
       }
@@ -810,6 +830,9 @@ namespace GeneXus.Security.API {
                   ((string[]) buf[0])[0] = rslt.getVarchar(1) ;
                   ((string[]) buf[1])[0] = rslt.getVarchar(2) ;
                   ((string[]) buf[2])[0] = rslt.getVarchar(3) ;
+                  return;
+               case 10 :
+                  ((long[]) buf[0])[0] = rslt.getLong(1) ;
                   return;
          }
       }
@@ -923,6 +946,9 @@ namespace GeneXus.Security.API {
                   stmt.SetParameter(3, (string)parms[2]);
                   stmt.SetParameter(4, (string)parms[3]);
                   stmt.SetParameter(5, (string)parms[4]);
+                  return;
+               case 10 :
+                  stmt.SetParameter(1, (int)parms[0]);
                   return;
          }
       }

@@ -105,7 +105,9 @@ namespace Jalnora.Security.API
          }
          if ( ! AV54Error )
          {
-            /* Pre-pass: the roles and policies to import */
+            /* Pre-pass: the applications, roles and policies to import */
+            S434 ();
+            if (returnInSub) return;
             S191 ();
             if (returnInSub) return;
             if ( ! AV54Error && ! String.IsNullOrEmpty(StringUtil.RTrim( AV159AdminRoleGUID)) )
@@ -238,6 +240,45 @@ namespace Jalnora.Security.API
             S161 ();
             if (returnInSub) return;
          }
+      }
+
+      /// <summary>
+      /// The ids of the package's applications that Apps selects, in AV14AppIdCollection, which S221 reads in
+      /// the pre-pass (S191).
+      /// </summary>
+      protected void S434( )
+      {
+         /* 'APPS_TO_IMPORT' Routine */
+         AV14AppIdCollection.Clear();
+         AV59file_path = AV92PackageDirPath+"Applications.json";
+         S171 ();
+         if (returnInSub) return;
+         if ( AV114res == 0 )
+         {
+            S201 ();
+            if (returnInSub) return;
+            while ( AV114res == 0 )
+            {
+               S211 ();
+               if (returnInSub) return;
+               if ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV69json)) )
+               {
+                  AV16Application = new SdtApplication(context);
+                  AV16Application.FromJSonString(AV69json, null);
+                  AV12AppGUID = StringUtil.Trim( AV16Application.gxTpr_Appguid);
+                  S721 ();
+                  if (returnInSub) return;
+                  if ( AV66isIn )
+                  {
+                     AV14AppIdCollection.Add(AV16Application.gxTpr_Appid, 0);
+                  }
+               }
+               S201 ();
+               if (returnInSub) return;
+            }
+         }
+         S181 ();
+         if (returnInSub) return;
       }
 
       int AV432GXV1 ;

@@ -5,23 +5,78 @@ using GeneXus.Application;
 using GeneXus.Utils;
 namespace Jalnora.Security.API {
    /// <summary>
-   /// An application menu; the built code only creates it.
+   /// An application menu. Save, Success, Fail and GetMessages go to the transaction appmenu_bc.
    /// </summary>
-   public class SdtAppMenu : GxUserType
+   public class SdtAppMenu : GxSilentTrnSdt
    {
-      public SdtAppMenu( )
+      public SdtAppMenu( ) : base( null , "GeneXus.Security.API.appmenu_bc")
       {
       }
 
-      public SdtAppMenu( IGxContext context )
+      public SdtAppMenu( IGxContext context ) : base( context , "GeneXus.Security.API.appmenu_bc")
       {
-         this.context = context;
       }
+
+      [DataMember(Name = "RepId")]
+      public int gxTpr_Repid { get; set; }
+
+      [DataMember(Name = "AppId")]
+      public long gxTpr_Appid { get; set; }
+
+      [DataMember(Name = "AppMnuId")]
+      public long gxTpr_Appmnuid { get; set; }
+
+      [DataMember(Name = "AppMnuGUID")]
+      public string gxTpr_Appmnuguid { get; set; } = "";
+
+      [DataMember(Name = "AppMnuName")]
+      public string gxTpr_Appmnuname { get; set; } = "";
+
+      [DataMember(Name = "AppMnuDsc")]
+      public string gxTpr_Appmnudsc { get; set; } = "";
+
+      [DataMember(Name = "AppMnuSerOpt")]
+      public long gxTpr_Appmnuseropt { get; set; }
+
+      public GXBaseCollection<SdtAppMenu_Language> gxTpr_Language
+      {
+         get {
+            if ( gxTv_SdtAppMenu_Language == null )
+            {
+               gxTv_SdtAppMenu_Language = new GXBaseCollection<SdtAppMenu_Language>( context, "AppMenu.Language", "jalnora.security");
+            }
+            return gxTv_SdtAppMenu_Language ;
+         }
+
+         set {
+            gxTv_SdtAppMenu_Language = value;
+         }
+
+      }
+
+      public GXBaseCollection<SdtAppMenu_Property> gxTpr_Property
+      {
+         get {
+            if ( gxTv_SdtAppMenu_Property == null )
+            {
+               gxTv_SdtAppMenu_Property = new GXBaseCollection<SdtAppMenu_Property>( context, "AppMenu.Property", "jalnora.security");
+            }
+            return gxTv_SdtAppMenu_Property ;
+         }
+
+         set {
+            gxTv_SdtAppMenu_Property = value;
+         }
+
+      }
+
+      private GXBaseCollection<SdtAppMenu_Language> gxTv_SdtAppMenu_Language ;
+      private GXBaseCollection<SdtAppMenu_Property> gxTv_SdtAppMenu_Property ;
 
    }
 
    /// <summary>
-   /// An application menu in one language; the built code only creates it.
+   /// An application menu in one language (APPMENULNG).
    /// </summary>
    public class SdtAppMenu_Language : GxUserType
    {
@@ -34,10 +89,19 @@ namespace Jalnora.Security.API {
          this.context = context;
       }
 
+      [DataMember(Name = "AppMnuLngId")]
+      public string gxTpr_Appmnulngid { get; set; } = "";
+
+      [DataMember(Name = "AppMnuNameLng")]
+      public string gxTpr_Appmnunamelng { get; set; } = "";
+
+      [DataMember(Name = "AppMnuDscLng")]
+      public string gxTpr_Appmnudsclng { get; set; } = "";
+
    }
 
    /// <summary>
-   /// A property of an application menu; the built code only creates it.
+   /// A property of an application menu (APPMENUPROP).
    /// </summary>
    public class SdtAppMenu_Property : GxUserType
    {
@@ -49,6 +113,15 @@ namespace Jalnora.Security.API {
       {
          this.context = context;
       }
+
+      [DataMember(Name = "AppMnuPropId")]
+      public string gxTpr_Appmnupropid { get; set; } = "";
+
+      [DataMember(Name = "AppMnuPropToken")]
+      public string gxTpr_Appmnuproptoken { get; set; } = "";
+
+      [DataMember(Name = "APPMnuPropValue")]
+      public string gxTpr_Appmnupropvalue { get; set; } = "";
 
    }
 

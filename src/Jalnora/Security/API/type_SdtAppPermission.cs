@@ -5,17 +5,17 @@ using GeneXus.Application;
 using GeneXus.Utils;
 namespace Jalnora.Security.API {
    /// <summary>
-   /// An application permission, as an import package line carries it.
+   /// An application permission, as an import package line carries it. Save, Success, Fail and GetMessages go
+   /// to the transaction apppermission_bc.
    /// </summary>
-   public class SdtAppPermission : GxUserType
+   public class SdtAppPermission : GxSilentTrnSdt
    {
-      public SdtAppPermission( )
+      public SdtAppPermission( ) : base( null , "GeneXus.Security.API.apppermission_bc")
       {
       }
 
-      public SdtAppPermission( IGxContext context )
+      public SdtAppPermission( IGxContext context ) : base( context , "GeneXus.Security.API.apppermission_bc")
       {
-         this.context = context;
       }
 
       [DataMember(Name = "RepId")]
@@ -30,10 +30,66 @@ namespace Jalnora.Security.API {
       [DataMember(Name = "AppPrmName")]
       public string gxTpr_Appprmname { get; set; } = "";
 
+      [DataMember(Name = "AppPrmIsGXAuto")]
+      public bool gxTpr_Appprmisgxauto { get; set; }
+
+      [DataMember(Name = "AppPrmPgmName")]
+      public string gxTpr_Appprmpgmname { get; set; } = "";
+
+      [DataMember(Name = "AppPrmDsc")]
+      public string gxTpr_Appprmdsc { get; set; } = "";
+
+      [DataMember(Name = "AppPrmCurEnvId")]
+      public long gxTpr_Appprmcurenvid { get; set; }
+
+      [DataMember(Name = "AppPrmPgmPar")]
+      public string gxTpr_Appprmpgmpar { get; set; } = "";
+
+      [DataMember(Name = "AppPrmDefType")]
+      public string gxTpr_Appprmdeftype { get; set; } = "";
+
+      [DataMember(Name = "AppPrmTokenTypeGUID")]
+      public string gxTpr_Appprmtokentypeguid { get; set; } = "";
+
+      public GXBaseCollection<SdtAppPermission_Language> gxTpr_Language
+      {
+         get {
+            if ( gxTv_SdtAppPermission_Language == null )
+            {
+               gxTv_SdtAppPermission_Language = new GXBaseCollection<SdtAppPermission_Language>( context, "AppPermission.Language", "jalnora.security");
+            }
+            return gxTv_SdtAppPermission_Language ;
+         }
+
+         set {
+            gxTv_SdtAppPermission_Language = value;
+         }
+
+      }
+
+      public GXBaseCollection<SdtAppPermission_Property> gxTpr_Property
+      {
+         get {
+            if ( gxTv_SdtAppPermission_Property == null )
+            {
+               gxTv_SdtAppPermission_Property = new GXBaseCollection<SdtAppPermission_Property>( context, "AppPermission.Property", "jalnora.security");
+            }
+            return gxTv_SdtAppPermission_Property ;
+         }
+
+         set {
+            gxTv_SdtAppPermission_Property = value;
+         }
+
+      }
+
+      private GXBaseCollection<SdtAppPermission_Language> gxTv_SdtAppPermission_Language ;
+      private GXBaseCollection<SdtAppPermission_Property> gxTv_SdtAppPermission_Property ;
+
    }
 
    /// <summary>
-   /// A permission in one language; the built code only creates it.
+   /// A permission in one language (APPPERMISSIONLNG).
    /// </summary>
    public class SdtAppPermission_Language : GxUserType
    {
@@ -46,10 +102,19 @@ namespace Jalnora.Security.API {
          this.context = context;
       }
 
+      [DataMember(Name = "AppPrmLngId")]
+      public string gxTpr_Appprmlngid { get; set; } = "";
+
+      [DataMember(Name = "AppPrmNameLng")]
+      public string gxTpr_Appprmnamelng { get; set; } = "";
+
+      [DataMember(Name = "AppPrmDscLng")]
+      public string gxTpr_Appprmdsclng { get; set; } = "";
+
    }
 
    /// <summary>
-   /// A property of a permission; the built code only creates it.
+   /// A property of a permission (APPPERMISSIONPROP).
    /// </summary>
    public class SdtAppPermission_Property : GxUserType
    {
@@ -61,6 +126,27 @@ namespace Jalnora.Security.API {
       {
          this.context = context;
       }
+
+      [DataMember(Name = "AppPrmPropId")]
+      public string gxTpr_Appprmpropid { get; set; } = "";
+
+      [DataMember(Name = "AppPrmPropToken")]
+      public string gxTpr_Appprmproptoken { get; set; } = "";
+
+      [DataMember(Name = "AppPrmPropValue")]
+      public string gxTpr_Appprmpropvalue { get; set; } = "";
+
+      [DataMember(Name = "AppPrmPropCreDate")]
+      public DateTime gxTpr_Appprmpropcredate { get; set; } = DateTime.MinValue;
+
+      [DataMember(Name = "AppPrmPropCreUser")]
+      public string gxTpr_Appprmpropcreuser { get; set; } = "";
+
+      [DataMember(Name = "AppPrmPropUpdDate")]
+      public DateTime gxTpr_Appprmpropupddate { get; set; } = DateTime.MinValue;
+
+      [DataMember(Name = "AppPrmPropUpdUser")]
+      public string gxTpr_Appprmpropupduser { get; set; } = "";
 
    }
 

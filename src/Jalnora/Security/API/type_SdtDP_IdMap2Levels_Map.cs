@@ -5,7 +5,8 @@ using GeneXus.Application;
 using GeneXus.Utils;
 namespace Jalnora.Security.API {
    /// <summary>
-   /// An entry of a two-level id map; the built code only creates it.
+   /// An entry of a two-level id map: under the application Parentvalue (its id in the target repository),
+   /// an exported id and the id it got in the target repository.
    /// </summary>
    public class SdtDP_IdMap2Levels_Map : GxUserType
    {
@@ -17,6 +18,12 @@ namespace Jalnora.Security.API {
       {
          this.context = context;
       }
+
+      public long gxTpr_Parentvalue { get; set; }
+
+      public long gxTpr_Originalvalue { get; set; }
+
+      public long gxTpr_Newvalue { get; set; }
 
    }
 

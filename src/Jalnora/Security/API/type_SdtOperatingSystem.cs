@@ -5,18 +5,34 @@ using GeneXus.Application;
 using GeneXus.Utils;
 namespace Jalnora.Security.API {
    /// <summary>
-   /// An operating system; the built code only creates it.
+   /// An operating system. Save, Load, Success, Fail and GetMessages go to the transaction operatingsystem_bc.
    /// </summary>
-   public class SdtOperatingSystem : GxUserType
+   public class SdtOperatingSystem : GxSilentTrnSdt
    {
-      public SdtOperatingSystem( )
+      public SdtOperatingSystem( ) : base( null , "GeneXus.Security.API.operatingsystem_bc")
       {
       }
 
-      public SdtOperatingSystem( IGxContext context )
+      public SdtOperatingSystem( IGxContext context ) : base( context , "GeneXus.Security.API.operatingsystem_bc")
       {
-         this.context = context;
       }
+
+      /// <summary>
+      /// Reads operating system OpeSysId into this Sdt.
+      /// </summary>
+      public void Load( short AV86OpeSysId )
+      {
+         LoadKey(new Object[] {(short)AV86OpeSysId});
+      }
+
+      [DataMember(Name = "OpeSysId")]
+      public short gxTpr_Opesysid { get; set; }
+
+      [DataMember(Name = "OpeSysDsc")]
+      public string gxTpr_Opesysdsc { get; set; } = "";
+
+      [DataMember(Name = "OpeSysVer")]
+      public string gxTpr_Opesysver { get; set; } = "";
 
    }
 

@@ -252,12 +252,33 @@ namespace Jalnora.Security.API {
 
       }
 
+      /// <summary>
+      /// The exported repository's connections, each with its password encrypted as exported (the import
+      /// re-keys it for the target repository). No column: the import saves them as REPOSITORYCONNECTION rows.
+      /// </summary>
+      public GXBaseCollection<SdtConnection> gxTpr_Connection
+      {
+         get {
+            if ( gxTv_SdtRepository_Connection == null )
+            {
+               gxTv_SdtRepository_Connection = new GXBaseCollection<SdtConnection>( context, "Connection", "");
+            }
+            return gxTv_SdtRepository_Connection ;
+         }
+
+         set {
+            gxTv_SdtRepository_Connection = value;
+         }
+
+      }
+
       private long gxTv_SdtRepository_Repdefroleid ;
       private short gxTv_SdtRepository_Repdefroleid_N ;
       private int gxTv_SdtRepository_Repdefsecpolid ;
       private short gxTv_SdtRepository_Repdefsecpolid_N ;
       private GXBaseCollection<SdtRepository_Language> gxTv_SdtRepository_Language ;
       private GXBaseCollection<SdtRepository_Property> gxTv_SdtRepository_Property ;
+      private GXBaseCollection<SdtConnection> gxTv_SdtRepository_Connection ;
 
    }
 

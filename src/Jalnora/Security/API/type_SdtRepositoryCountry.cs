@@ -1,22 +1,28 @@
-// A country enabled in a repository (table REPOSITORYCOUNTRY).
+// The RepositoryCountry business component (table REPOSITORYCOUNTRY).
 using System;
 using System.Runtime.Serialization;
 using GeneXus.Application;
 using GeneXus.Utils;
 namespace Jalnora.Security.API {
    /// <summary>
-   /// A repository country; the built code only creates it.
+   /// A country enabled in a repository. Save, Success, Fail and GetMessages go to the transaction
+   /// repositorycountry_bc.
    /// </summary>
-   public class SdtRepositoryCountry : GxUserType
+   public class SdtRepositoryCountry : GxSilentTrnSdt
    {
-      public SdtRepositoryCountry( )
+      public SdtRepositoryCountry( ) : base( null , "GeneXus.Security.API.repositorycountry_bc")
       {
       }
 
-      public SdtRepositoryCountry( IGxContext context )
+      public SdtRepositoryCountry( IGxContext context ) : base( context , "GeneXus.Security.API.repositorycountry_bc")
       {
-         this.context = context;
       }
+
+      [DataMember(Name = "RepId")]
+      public int gxTpr_Repid { get; set; }
+
+      [DataMember(Name = "CountryId")]
+      public string gxTpr_Countryid { get; set; } = "";
 
    }
 

@@ -5,17 +5,17 @@ using GeneXus.Application;
 using GeneXus.Utils;
 namespace Jalnora.Security.API {
    /// <summary>
-   /// A role's application permission, as roleappprmloader fills it.
+   /// A role's application permission, as roleappprmloader fills it. Save, Success, Fail and GetMessages go to
+   /// the transaction roleappprm_bc.
    /// </summary>
-   public class SdtRoleAppPrm : GxUserType
+   public class SdtRoleAppPrm : GxSilentTrnSdt
    {
-      public SdtRoleAppPrm( )
+      public SdtRoleAppPrm( ) : base( null , "GeneXus.Security.API.roleappprm_bc")
       {
       }
 
-      public SdtRoleAppPrm( IGxContext context )
+      public SdtRoleAppPrm( IGxContext context ) : base( context , "GeneXus.Security.API.roleappprm_bc")
       {
-         this.context = context;
       }
 
       [DataMember(Name = "RepId")]
@@ -39,10 +39,28 @@ namespace Jalnora.Security.API {
       [DataMember(Name = "RoleAppPrmInh")]
       public bool gxTpr_Roleappprminh { get; set; }
 
+      public GXBaseCollection<SdtRoleAppPrm_Property> gxTpr_Property
+      {
+         get {
+            if ( gxTv_SdtRoleAppPrm_Property == null )
+            {
+               gxTv_SdtRoleAppPrm_Property = new GXBaseCollection<SdtRoleAppPrm_Property>( context, "RoleAppPrm.Property", "jalnora.security");
+            }
+            return gxTv_SdtRoleAppPrm_Property ;
+         }
+
+         set {
+            gxTv_SdtRoleAppPrm_Property = value;
+         }
+
+      }
+
+      private GXBaseCollection<SdtRoleAppPrm_Property> gxTv_SdtRoleAppPrm_Property ;
+
    }
 
    /// <summary>
-   /// A property of a role's permission; the built code only creates it.
+   /// A property of a role's permission (ROLEAPPPRMPROP).
    /// </summary>
    public class SdtRoleAppPrm_Property : GxUserType
    {
@@ -54,6 +72,27 @@ namespace Jalnora.Security.API {
       {
          this.context = context;
       }
+
+      [DataMember(Name = "RoleAppPrmPropId")]
+      public string gxTpr_Roleappprmpropid { get; set; } = "";
+
+      [DataMember(Name = "RoleAppPrmPropToken")]
+      public string gxTpr_Roleappprmproptoken { get; set; } = "";
+
+      [DataMember(Name = "RoleAppPrmPropValue")]
+      public string gxTpr_Roleappprmpropvalue { get; set; } = "";
+
+      [DataMember(Name = "RoleAppPrmPropCreDate")]
+      public DateTime gxTpr_Roleappprmpropcredate { get; set; } = DateTime.MinValue;
+
+      [DataMember(Name = "RoleAppPrmPropCreUser")]
+      public string gxTpr_Roleappprmpropcreuser { get; set; } = "";
+
+      [DataMember(Name = "RoleAppPrmPropUpdDate")]
+      public DateTime gxTpr_Roleappprmpropupddate { get; set; } = DateTime.MinValue;
+
+      [DataMember(Name = "RoleAppPrmPropUpdUser")]
+      public string gxTpr_Roleappprmpropupduser { get; set; } = "";
 
    }
 

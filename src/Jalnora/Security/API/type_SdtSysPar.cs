@@ -5,7 +5,7 @@ using GeneXus.Application;
 using GeneXus.Utils;
 namespace Jalnora.Security.API {
    /// <summary>
-   /// A system parameter; the built code only creates it.
+   /// A system parameter: the import reads the ids the target database holds into a collection of these.
    /// </summary>
    public class SdtSysPar : GxUserType
    {
@@ -17,6 +17,9 @@ namespace Jalnora.Security.API {
       {
          this.context = context;
       }
+
+      [DataMember(Name = "SysParId")]
+      public string gxTpr_Sysparid { get; set; } = "";
 
    }
 
