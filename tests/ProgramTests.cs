@@ -11,6 +11,7 @@ namespace Security.Tests
       {
          Database.Reset();
          string output = Program.Run(password: "wrong");
+         Assert.Contains("The user password is not valid.", output);
          Assert.Contains(">>> Error", output);
          Assert.DoesNotContain("Previous data recopilation", output);
          Assert.Equal(1L, Convert.ToInt64(Database.Scalar("SELECT COUNT(*) FROM \"REPOSITORY\"")));
