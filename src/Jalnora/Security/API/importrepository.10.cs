@@ -121,7 +121,7 @@ namespace Jalnora.Security.API
                   AV16Application = new SdtApplication(context);
                   if ( ! AV16Application.FromJSonString(AV69json, AV72Messages) )
                   {
-                     S727 ();
+                     S501 ();
                      if (returnInSub) return;
                   }
                   else
@@ -287,8 +287,8 @@ namespace Jalnora.Security.API
                               AV16Application.gxTpr_Repid = A1RepId;
                               AV16Application.gxTpr_Appid = A131AppId;
                               AV17ApplicationCollection.Add(AV16Application, 0);
-                              AV710SdtJson = GxRegex.Replace( AV16Application.ToJSonString(false), context.GetMessage( "\\s*\"", ""), "\"");
-                              S730 ();
+                              AV503LogText = GxRegex.Replace( AV16Application.ToJSonString(false), context.GetMessage( "\\s*\"", ""), "\"");
+                              S504 ();
                               if ( returnInSub )
                               {
                                  pr_default.close(39);
@@ -317,7 +317,7 @@ namespace Jalnora.Security.API
                            GXt_int2 = AV70long;
                            new dp_idmapgetnewvalue(context ).execute(  AV15AppIdMap,  AV16Application.gxTpr_Appbaseappid, out  GXt_int2) ;
                            AV16Application.gxTpr_Appbaseappid = GXt_int2;
-                           AV710SdtJson = GxRegex.Replace( AV16Application.ToJSonString(false), context.GetMessage( "\\s*\"", ""), "\"");
+                           AV503LogText = GxRegex.Replace( AV16Application.ToJSonString(false), context.GetMessage( "\\s*\"", ""), "\"");
                            AV16Application.Save();
                            if ( AV16Application.Success() )
                            {
@@ -330,13 +330,13 @@ namespace Jalnora.Security.API
                               AV167DP_AppMap_IdToGUID.gxTpr_Appguid = StringUtil.Lower( AV12AppGUID);
                               AV166DP_AppMap_IdToGUIDCollection.Add(AV167DP_AppMap_IdToGUID, 0);
                               AV17ApplicationCollection.Add(AV16Application, 0);
-                              S729 ();
+                              S503 ();
                               if (returnInSub) return;
                            }
                            else
                            {
                               AV72Messages = AV16Application.GetMessages();
-                              S728 ();
+                              S502 ();
                               if (returnInSub) return;
                            }
                         }
@@ -392,7 +392,7 @@ namespace Jalnora.Security.API
                   AV10AppEnvironment = new SdtAppEnvironment(context);
                   if ( ! AV10AppEnvironment.FromJSonString(AV69json, AV72Messages) )
                   {
-                     S727 ();
+                     S501 ();
                      if (returnInSub) return;
                   }
                   else
@@ -497,8 +497,8 @@ namespace Jalnora.Security.API
                            pr_default.close(47);
                            dsDefault.SmartCacheProvider.SetUpdated("AppEnvironment");
                            AV10AppEnvironment.gxTpr_Appenvid = A576AppEnvId;
-                           AV710SdtJson = GxRegex.Replace( AV10AppEnvironment.ToJSonString(false), context.GetMessage( "\\s*\"", ""), "\"");
-                           S730 ();
+                           AV503LogText = GxRegex.Replace( AV10AppEnvironment.ToJSonString(false), context.GetMessage( "\\s*\"", ""), "\"");
+                           S504 ();
                            if ( returnInSub )
                            {
                               pr_default.close(45);
@@ -520,15 +520,15 @@ namespace Jalnora.Security.API
                               AV198DP_IdMap_Map2Levels.gxTpr_Originalvalue = AV708OldEnvId;
                               AV198DP_IdMap_Map2Levels.gxTpr_Newvalue = AV10AppEnvironment.gxTpr_Appenvid;
                               AV9AppEnvIdMap.Add(AV198DP_IdMap_Map2Levels, 0);
-                              AV710SdtJson = GxRegex.Replace( AV10AppEnvironment.ToJSonString(false), context.GetMessage( "\\s*\"", ""), "\"");
-                              S729 ();
+                              AV503LogText = GxRegex.Replace( AV10AppEnvironment.ToJSonString(false), context.GetMessage( "\\s*\"", ""), "\"");
+                              S503 ();
                               if (returnInSub) return;
                            }
                            else
                            {
-                              AV710SdtJson = GxRegex.Replace( AV10AppEnvironment.ToJSonString(false), context.GetMessage( "\\s*\"", ""), "\"");
+                              AV503LogText = GxRegex.Replace( AV10AppEnvironment.ToJSonString(false), context.GetMessage( "\\s*\"", ""), "\"");
                               AV72Messages = AV10AppEnvironment.GetMessages();
-                              S728 ();
+                              S502 ();
                               if (returnInSub) return;
                            }
                         }
@@ -632,7 +632,7 @@ namespace Jalnora.Security.API
                   AV31AppPrmTokenType = new SdtAppPrmTokenType(context);
                   if ( ! AV31AppPrmTokenType.FromJSonString(AV69json, AV72Messages) )
                   {
-                     S727 ();
+                     S501 ();
                      if (returnInSub) return;
                   }
                   else
@@ -735,8 +735,8 @@ namespace Jalnora.Security.API
                            pr_default.execute(51, new Object[] {A881AppPrmTokenTypeName, n882AppPrmTokenTypeDsc, A882AppPrmTokenTypeDsc, A1RepId, A131AppId, n880AppPrmTokenTypeGUID, A880AppPrmTokenTypeGUID});
                            pr_default.close(51);
                            dsDefault.SmartCacheProvider.SetUpdated("AppPrmTokenType");
-                           AV710SdtJson = GxRegex.Replace( AV31AppPrmTokenType.ToJSonString(false), context.GetMessage( "\\s*\"", ""), "\"");
-                           S730 ();
+                           AV503LogText = GxRegex.Replace( AV31AppPrmTokenType.ToJSonString(false), context.GetMessage( "\\s*\"", ""), "\"");
+                           S504 ();
                            if ( returnInSub )
                            {
                               pr_default.close(48);
@@ -749,17 +749,17 @@ namespace Jalnora.Security.API
                         pr_default.close(48);
                         if ( AV262GXLvl1395 == 0 )
                         {
-                           AV710SdtJson = GxRegex.Replace( AV31AppPrmTokenType.ToJSonString(false), context.GetMessage( "\\s*\"", ""), "\"");
+                           AV503LogText = GxRegex.Replace( AV31AppPrmTokenType.ToJSonString(false), context.GetMessage( "\\s*\"", ""), "\"");
                            AV31AppPrmTokenType.Save();
                            if ( AV31AppPrmTokenType.Success() )
                            {
-                              S729 ();
+                              S503 ();
                               if (returnInSub) return;
                            }
                            else
                            {
                               AV72Messages = AV31AppPrmTokenType.GetMessages();
-                              S728 ();
+                              S502 ();
                               if (returnInSub) return;
                            }
                         }
@@ -816,7 +816,7 @@ namespace Jalnora.Security.API
                   AV27AppPermission = new SdtAppPermission(context);
                   if ( ! AV27AppPermission.FromJSonString(AV69json, AV72Messages) )
                   {
-                     S727 ();
+                     S501 ();
                      if (returnInSub) return;
                   }
                   else
@@ -1019,8 +1019,8 @@ namespace Jalnora.Security.API
                               /* End Insert */
                               AV276GXV22 = (int)(AV276GXV22+1);
                            }
-                           AV710SdtJson = GxRegex.Replace( AV27AppPermission.ToJSonString(false), context.GetMessage( "\\s*\"", ""), "\"");
-                           S730 ();
+                           AV503LogText = GxRegex.Replace( AV27AppPermission.ToJSonString(false), context.GetMessage( "\\s*\"", ""), "\"");
+                           S504 ();
                            if ( returnInSub )
                            {
                               pr_default.close(52);
@@ -1032,17 +1032,17 @@ namespace Jalnora.Security.API
                         pr_default.close(52);
                         if ( AV263GXLvl1478 == 0 )
                         {
-                           AV710SdtJson = GxRegex.Replace( AV27AppPermission.ToJSonString(false), context.GetMessage( "\\s*\"", ""), "\"");
+                           AV503LogText = GxRegex.Replace( AV27AppPermission.ToJSonString(false), context.GetMessage( "\\s*\"", ""), "\"");
                            AV27AppPermission.Save();
                            if ( AV27AppPermission.Success() )
                            {
-                              S729 ();
+                              S503 ();
                               if (returnInSub) return;
                            }
                            else
                            {
                               AV72Messages = AV27AppPermission.GetMessages();
-                              S728 ();
+                              S502 ();
                               if (returnInSub) return;
                            }
                         }
@@ -1096,7 +1096,7 @@ namespace Jalnora.Security.API
                   AV29AppPrmMemPrm = new SdtAppPrmMemPrm(context);
                   if ( ! AV29AppPrmMemPrm.FromJSonString(AV69json, AV72Messages) )
                   {
-                     S727 ();
+                     S501 ();
                      if (returnInSub) return;
                   }
                   else
@@ -1141,17 +1141,17 @@ namespace Jalnora.Security.API
                         pr_default.close(58);
                         if ( AV268GXLvl1613 == 0 )
                         {
-                           AV710SdtJson = GxRegex.Replace( AV29AppPrmMemPrm.ToJSonString(false), context.GetMessage( "\\s*\"", ""), "\"");
+                           AV503LogText = GxRegex.Replace( AV29AppPrmMemPrm.ToJSonString(false), context.GetMessage( "\\s*\"", ""), "\"");
                            AV29AppPrmMemPrm.Save();
                            if ( AV29AppPrmMemPrm.Success() )
                            {
-                              S729 ();
+                              S503 ();
                               if (returnInSub) return;
                            }
                            else
                            {
                               AV72Messages = AV29AppPrmMemPrm.GetMessages();
-                              S728 ();
+                              S502 ();
                               if (returnInSub) return;
                            }
                         }
@@ -1206,7 +1206,7 @@ namespace Jalnora.Security.API
                   AV19AppMenu = new SdtAppMenu(context);
                   if ( ! AV19AppMenu.FromJSonString(AV69json, AV72Messages) )
                   {
-                     S727 ();
+                     S501 ();
                      if (returnInSub) return;
                   }
                   else
@@ -1314,8 +1314,8 @@ namespace Jalnora.Security.API
                            pr_default.close(62);
                            dsDefault.SmartCacheProvider.SetUpdated("AppMenu");
                            AV19AppMenu.gxTpr_Appmnuid = A604AppMnuId;
-                           AV710SdtJson = GxRegex.Replace( AV19AppMenu.ToJSonString(false), context.GetMessage( "\\s*\"", ""), "\"");
-                           S730 ();
+                           AV503LogText = GxRegex.Replace( AV19AppMenu.ToJSonString(false), context.GetMessage( "\\s*\"", ""), "\"");
+                           S504 ();
                            if ( returnInSub )
                            {
                               pr_default.close(59);
@@ -1337,15 +1337,15 @@ namespace Jalnora.Security.API
                               AV198DP_IdMap_Map2Levels.gxTpr_Originalvalue = AV210OldMnuID;
                               AV198DP_IdMap_Map2Levels.gxTpr_Newvalue = AV19AppMenu.gxTpr_Appmnuid;
                               AV20AppMenuIdMap.Add(AV198DP_IdMap_Map2Levels, 0);
-                              AV710SdtJson = GxRegex.Replace( AV19AppMenu.ToJSonString(false), context.GetMessage( "\\s*\"", ""), "\"");
-                              S729 ();
+                              AV503LogText = GxRegex.Replace( AV19AppMenu.ToJSonString(false), context.GetMessage( "\\s*\"", ""), "\"");
+                              S503 ();
                               if (returnInSub) return;
                            }
                            else
                            {
-                              AV710SdtJson = GxRegex.Replace( AV19AppMenu.ToJSonString(false), context.GetMessage( "\\s*\"", ""), "\"");
+                              AV503LogText = GxRegex.Replace( AV19AppMenu.ToJSonString(false), context.GetMessage( "\\s*\"", ""), "\"");
                               AV72Messages = AV19AppMenu.GetMessages();
-                              S728 ();
+                              S502 ();
                               if (returnInSub) return;
                            }
                         }
@@ -1456,7 +1456,7 @@ namespace Jalnora.Security.API
                   AV21AppMenuOption = new SdtAppMenuOption(context);
                   if ( ! AV21AppMenuOption.FromJSonString(AV69json, AV72Messages) )
                   {
-                     S727 ();
+                     S501 ();
                      if (returnInSub) return;
                   }
                   else
@@ -1630,8 +1630,8 @@ namespace Jalnora.Security.API
                                  dsDefault.SmartCacheProvider.SetUpdated("AppMenuOption");
                               }
                               AV21AppMenuOption.gxTpr_Appmnuoptid = A614AppMnuOptId;
-                              AV710SdtJson = GxRegex.Replace( AV21AppMenuOption.ToJSonString(false), context.GetMessage( "\\s*\"", ""), "\"");
-                              S730 ();
+                              AV503LogText = GxRegex.Replace( AV21AppMenuOption.ToJSonString(false), context.GetMessage( "\\s*\"", ""), "\"");
+                              S504 ();
                               if ( returnInSub )
                               {
                                  pr_default.close(65);
@@ -1646,16 +1646,16 @@ namespace Jalnora.Security.API
                            {
                               AV21AppMenuOption.gxTpr_Appmnuoptid = 0;
                               AV21AppMenuOption.Save();
-                              AV710SdtJson = GxRegex.Replace( AV21AppMenuOption.ToJSonString(false), context.GetMessage( "\\s*\"", ""), "\"");
+                              AV503LogText = GxRegex.Replace( AV21AppMenuOption.ToJSonString(false), context.GetMessage( "\\s*\"", ""), "\"");
                               if ( AV21AppMenuOption.Success() )
                               {
-                                 S729 ();
+                                 S503 ();
                                  if (returnInSub) return;
                               }
                               else
                               {
                                  AV72Messages = AV21AppMenuOption.GetMessages();
-                                 S728 ();
+                                 S502 ();
                                  if (returnInSub) return;
                               }
                            }
@@ -1711,7 +1711,7 @@ namespace Jalnora.Security.API
                   AV35AppRole = new SdtAppRole(context);
                   if ( ! AV35AppRole.FromJSonString(AV69json, AV72Messages) )
                   {
-                     S727 ();
+                     S501 ();
                      if (returnInSub) return;
                   }
                   else
@@ -1776,8 +1776,8 @@ namespace Jalnora.Security.API
                                  /* End Insert */
                                  AV286GXV27 = (int)(AV286GXV27+1);
                               }
-                              AV710SdtJson = GxRegex.Replace( AV35AppRole.ToJSonString(false), context.GetMessage( "\\s*\"", ""), "\"");
-                              S730 ();
+                              AV503LogText = GxRegex.Replace( AV35AppRole.ToJSonString(false), context.GetMessage( "\\s*\"", ""), "\"");
+                              S504 ();
                               if ( returnInSub )
                               {
                                  pr_default.close(70);
@@ -1790,17 +1790,17 @@ namespace Jalnora.Security.API
                            pr_default.close(70);
                            if ( AV277GXLvl1948 == 0 )
                            {
-                              AV710SdtJson = GxRegex.Replace( AV35AppRole.ToJSonString(false), context.GetMessage( "\\s*\"", ""), "\"");
+                              AV503LogText = GxRegex.Replace( AV35AppRole.ToJSonString(false), context.GetMessage( "\\s*\"", ""), "\"");
                               AV35AppRole.Save();
                               if ( AV35AppRole.Success() )
                               {
-                                 S729 ();
+                                 S503 ();
                                  if (returnInSub) return;
                               }
                               else
                               {
                                  AV72Messages = AV35AppRole.GetMessages();
-                                 S728 ();
+                                 S502 ();
                                  if (returnInSub) return;
                               }
                            }
@@ -1856,7 +1856,7 @@ namespace Jalnora.Security.API
                   AV141UserAppPrm = new SdtUserAppPrm(context);
                   if ( ! AV141UserAppPrm.FromJSonString(AV69json, AV72Messages) )
                   {
-                     S727 ();
+                     S501 ();
                      if (returnInSub) return;
                   }
                   else
@@ -1872,10 +1872,10 @@ namespace Jalnora.Security.API
                      }
                      if ( AV164ImportPrm )
                      {
-                        AV712UserGUID = StringUtil.Trim( AV141UserAppPrm.gxTpr_Userguid);
-                        S725 ();
+                        AV613OldUserGUID = StringUtil.Trim( AV141UserAppPrm.gxTpr_Userguid);
+                        S613 ();
                         if (returnInSub) return;
-                        AV141UserAppPrm.gxTpr_Userguid = AV712UserGUID;
+                        AV141UserAppPrm.gxTpr_Userguid = StringUtil.Trim( AV614NewUserGUID);
                         AV211OldPrmGUID = StringUtil.Trim( AV141UserAppPrm.gxTpr_Appprmguid);
                         S111 ();
                         if (returnInSub) return;
@@ -1935,8 +1935,8 @@ namespace Jalnora.Security.API
                            pr_default.execute(74, new Object[] {A1006UserAppPrmType, A1007UserAppPrmInh, A1RepId, A286UserGUID, A131AppId, A596AppPrmGUID, A1005UserAppPrmToken});
                            pr_default.close(74);
                            dsDefault.SmartCacheProvider.SetUpdated("UserAppPrm");
-                           AV710SdtJson = GxRegex.Replace( AV141UserAppPrm.ToJSonString(false), context.GetMessage( "\\s*\"", ""), "\"");
-                           S730 ();
+                           AV503LogText = GxRegex.Replace( AV141UserAppPrm.ToJSonString(false), context.GetMessage( "\\s*\"", ""), "\"");
+                           S504 ();
                            if ( returnInSub )
                            {
                               pr_default.close(72);
@@ -1949,17 +1949,17 @@ namespace Jalnora.Security.API
                         pr_default.close(72);
                         if ( AV278GXLvl2013 == 0 )
                         {
-                           AV710SdtJson = GxRegex.Replace( AV141UserAppPrm.ToJSonString(false), context.GetMessage( "\\s*\"", ""), "\"");
+                           AV503LogText = GxRegex.Replace( AV141UserAppPrm.ToJSonString(false), context.GetMessage( "\\s*\"", ""), "\"");
                            AV141UserAppPrm.Save();
                            if ( AV141UserAppPrm.Success() )
                            {
-                              S729 ();
+                              S503 ();
                               if (returnInSub) return;
                            }
                            else
                            {
                               AV72Messages = AV141UserAppPrm.GetMessages();
-                              S728 ();
+                              S502 ();
                               if (returnInSub) return;
                            }
                         }
@@ -2015,7 +2015,7 @@ namespace Jalnora.Security.API
                   AV116RoleAppPrm = new SdtRoleAppPrm(context);
                   if ( ! AV116RoleAppPrm.FromJSonString(AV69json, AV72Messages) )
                   {
-                     S727 ();
+                     S501 ();
                      if (returnInSub) return;
                   }
                   else
@@ -2107,8 +2107,8 @@ namespace Jalnora.Security.API
                               pr_default.close(77);
                               dsDefault.SmartCacheProvider.SetUpdated("RoleAppPrm");
                               new roleappprmloader(context ).execute(  A1RepId,  A2RoleId,  A131AppId,  A596AppPrmGUID,  A889RoleAppPrmToken, out  AV713StoredRoleAppPrm) ;
-                              AV710SdtJson = GxRegex.Replace( AV713StoredRoleAppPrm.ToJSonString(false), context.GetMessage( "\\s*\"", ""), "\"");
-                              S730 ();
+                              AV503LogText = GxRegex.Replace( AV713StoredRoleAppPrm.ToJSonString(false), context.GetMessage( "\\s*\"", ""), "\"");
+                              S504 ();
                               if ( returnInSub )
                               {
                                  pr_default.close(75);
@@ -2121,17 +2121,17 @@ namespace Jalnora.Security.API
                            pr_default.close(75);
                            if ( AV282GXLvl2132 == 0 )
                            {
-                              AV710SdtJson = GxRegex.Replace( AV116RoleAppPrm.ToJSonString(false), context.GetMessage( "\\s*\"", ""), "\"");
+                              AV503LogText = GxRegex.Replace( AV116RoleAppPrm.ToJSonString(false), context.GetMessage( "\\s*\"", ""), "\"");
                               AV116RoleAppPrm.Save();
                               if ( AV116RoleAppPrm.Success() )
                               {
-                                 S729 ();
+                                 S503 ();
                                  if (returnInSub) return;
                               }
                               else
                               {
                                  AV72Messages = AV116RoleAppPrm.GetMessages();
-                                 S728 ();
+                                 S502 ();
                                  if (returnInSub) return;
                               }
                            }
@@ -2188,7 +2188,7 @@ namespace Jalnora.Security.API
                   AV149UserMemAppRole = new SdtUserMemAppRole(context);
                   if ( ! AV149UserMemAppRole.FromJSonString(AV69json, AV72Messages) )
                   {
-                     S727 ();
+                     S501 ();
                      if (returnInSub) return;
                   }
                   else
@@ -2209,14 +2209,14 @@ namespace Jalnora.Security.API
                         }
                         else
                         {
-                           AV712UserGUID = StringUtil.Trim( AV149UserMemAppRole.gxTpr_Userguid);
-                           S725 ();
+                           AV613OldUserGUID = StringUtil.Trim( AV149UserMemAppRole.gxTpr_Userguid);
+                           S613 ();
                            if (returnInSub) return;
                            GXt_int2 = AV704NewAppId;
                            new dp_idmapgetnewvalue(context ).execute(  AV15AppIdMap,  AV13AppId, out  GXt_int2) ;
                            AV704NewAppId = GXt_int2;
                            AV149UserMemAppRole.gxTpr_Repid = AV100RepId;
-                           AV149UserMemAppRole.gxTpr_Userguid = AV712UserGUID;
+                           AV149UserMemAppRole.gxTpr_Userguid = StringUtil.Trim( AV614NewUserGUID);
                            AV149UserMemAppRole.gxTpr_Usermemapproleappid = AV704NewAppId;
                            AV149UserMemAppRole.gxTpr_Usermemapproleroleid = AV709NewRoleId;
                            AV285GXLvl2228 = 0;
@@ -2258,8 +2258,8 @@ namespace Jalnora.Security.API
                                  /* End Insert */
                                  AV292GXV30 = (int)(AV292GXV30+1);
                               }
-                              AV710SdtJson = GxRegex.Replace( AV149UserMemAppRole.ToJSonString(false), context.GetMessage( "\\s*\"", ""), "\"");
-                              S730 ();
+                              AV503LogText = GxRegex.Replace( AV149UserMemAppRole.ToJSonString(false), context.GetMessage( "\\s*\"", ""), "\"");
+                              S504 ();
                               if ( returnInSub )
                               {
                                  pr_default.close(78);
@@ -2272,17 +2272,17 @@ namespace Jalnora.Security.API
                            pr_default.close(78);
                            if ( AV285GXLvl2228 == 0 )
                            {
-                              AV710SdtJson = GxRegex.Replace( AV149UserMemAppRole.ToJSonString(false), context.GetMessage( "\\s*\"", ""), "\"");
+                              AV503LogText = GxRegex.Replace( AV149UserMemAppRole.ToJSonString(false), context.GetMessage( "\\s*\"", ""), "\"");
                               AV149UserMemAppRole.Save();
                               if ( AV149UserMemAppRole.Success() )
                               {
-                                 S729 ();
+                                 S503 ();
                                  if (returnInSub) return;
                               }
                               else
                               {
                                  AV72Messages = AV149UserMemAppRole.GetMessages();
-                                 S728 ();
+                                 S502 ();
                                  if (returnInSub) return;
                               }
                            }
@@ -2368,85 +2368,6 @@ namespace Jalnora.Security.API
             }
             AV702GXV2 = (int)(AV702GXV2+1);
          }
-      }
-
-      /// <summary>
-      /// The user GUID AV712UserGUID through AV146UserGUID_MapId (users given a new GUID by the import); a GUID the map
-      /// does not hold stays as it is.
-      /// </summary>
-      protected void S725( )
-      {
-         /* 'GET_NEW_USERGUID' Routine */
-         AV703GXV3 = 1;
-         while ( AV703GXV3 <= AV146UserGUID_MapId.Count )
-         {
-            AV147UserGUID_MapId_Map = ((SdtDP_GuidMap_Map)AV146UserGUID_MapId.Item(AV703GXV3));
-            if ( StringUtil.StrCmp(StringUtil.Trim( AV147UserGUID_MapId_Map.gxTpr_Originalvalue), AV712UserGUID) == 0 )
-            {
-               AV712UserGUID = StringUtil.Trim( AV147UserGUID_MapId_Map.gxTpr_Newvalue);
-               if (true) break;
-            }
-            AV703GXV3 = (int)(AV703GXV3+1);
-         }
-      }
-
-      /// <summary>
-      /// A package line that is not valid JSON ends the import: the error names the file and the line.
-      /// </summary>
-      protected void S727( )
-      {
-         /* 'LINE_NOT_READ' Routine */
-         AV54Error = true;
-         AV61GAMErrorMessages = 1;
-         AV55ErrorMsg = StringUtil.StringReplace( AV74MSG_CANT_READ_LINE, "{0}", AV59file_path)+" (line "+StringUtil.Trim( StringUtil.Str( (decimal)(AV173LastReadLine), 10, 0))+")";
-         S291 ();
-         if (returnInSub) return;
-         AV93PrintMessage = AV55ErrorMsg;
-         S161 ();
-         if (returnInSub) return;
-      }
-
-      /// <summary>
-      /// A business component that did not save ends the import with its first message (error 42); AV72Messages holds its
-      /// messages and AV710SdtJson the row.
-      /// </summary>
-      protected void S728( )
-      {
-         /* 'SAVE_ERROR' Routine */
-         AV54Error = true;
-         AV61GAMErrorMessages = 42;
-         AV55ErrorMsg = ((SdtMessages_Message)AV72Messages.Item(1)).gxTpr_Description;
-         S291 ();
-         if (returnInSub) return;
-         AV93PrintMessage = StringUtil.StringReplace( AV195MSG_INSERT_ERROR, "{0}", AV710SdtJson);
-         S161 ();
-         if (returnInSub) return;
-      }
-
-      /// <summary>
-      /// Counts and logs an inserted row (AV710SdtJson).
-      /// </summary>
-      protected void S729( )
-      {
-         /* 'PRINT_INSERT' Routine */
-         AV175InsRegistersCount = (long)(AV175InsRegistersCount+1);
-         AV188InsRegistersTotalCount = (long)(AV188InsRegistersTotalCount+1);
-         AV93PrintMessage = StringUtil.StringReplace( AV176MSG_INSERT, "{0}", AV710SdtJson);
-         S161 ();
-         if (returnInSub) return;
-      }
-
-      /// <summary>
-      /// Counts and logs an updated row (AV710SdtJson).
-      /// </summary>
-      protected void S730( )
-      {
-         /* 'PRINT_UPDATE' Routine */
-         AV181UpdRegistersCount = (long)(AV181UpdRegistersCount+1);
-         AV189UpdRegistersTotalCount = (long)(AV189UpdRegistersTotalCount+1);
-         AV93PrintMessage = StringUtil.StringReplace( AV180MSG_UPDATE, "{0}", AV710SdtJson);
-         S161 ();
-         if (returnInSub) return;
       }
 
       /// <summary>
@@ -2541,16 +2462,13 @@ namespace Jalnora.Security.API
 
       int AV701GXV1 ;
       int AV702GXV2 ;
-      int AV703GXV3 ;
       long AV704NewAppId ;
       long AV705MapParent ;
       long AV706MapOld ;
       long AV707MapNew ;
       long AV708OldEnvId ;
       long AV709NewRoleId ;
-      string AV710SdtJson = "" ;
       int AV711GXV4 ;
-      string AV712UserGUID = "" ;
       SdtRoleAppPrm AV713StoredRoleAppPrm ;
    }
 

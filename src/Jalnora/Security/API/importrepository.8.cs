@@ -57,60 +57,6 @@ namespace Jalnora.Security.API
       }
 
       /// <summary>
-      /// A package line that is not a JSON object ends the import. The error names the file and the
-      /// line number S211 counted.
-      /// </summary>
-      protected void S501( )
-      {
-         /* 'LINE_NOT_READ' Routine */
-         AV54Error = true;
-         AV61GAMErrorMessages = 1;
-         AV55ErrorMsg = StringUtil.StringReplace( AV74MSG_CANT_READ_LINE, "{0}", AV59file_path) + " (line " + StringUtil.Trim( StringUtil.Str( (decimal)(AV173LastReadLine), 12, 0)) + ")";
-         S291 ();
-         if (returnInSub) return;
-         AV93PrintMessage = AV55ErrorMsg;
-         S161 ();
-         if (returnInSub) return;
-      }
-
-      /// <summary>
-      /// A business component refused a row: the import ends with code 42 and the first message of
-      /// AV72Messages, which the caller takes from the component. AV503LogText names the row.
-      /// </summary>
-      protected void S502( )
-      {
-         /* 'INSERT_FAILED' Routine */
-         AV54Error = true;
-         AV61GAMErrorMessages = 42;
-         AV55ErrorMsg = ((SdtMessages_Message)AV72Messages.Item(1)).gxTpr_Description;
-         S291 ();
-         if (returnInSub) return;
-         AV93PrintMessage = StringUtil.StringReplace( AV195MSG_INSERT_ERROR, "{0}", AV503LogText);
-         S161 ();
-         if (returnInSub) return;
-      }
-
-      protected void S503( )
-      {
-         /* 'COUNT_INSERT' Routine */
-         AV175InsRegistersCount = (long)(AV175InsRegistersCount+1);
-         AV188InsRegistersTotalCount = (long)(AV188InsRegistersTotalCount+1);
-         AV93PrintMessage = StringUtil.StringReplace( AV176MSG_INSERT, "{0}", AV503LogText);
-         S161 ();
-         if (returnInSub) return;
-      }
-
-      protected void S504( )
-      {
-         /* 'COUNT_UPDATE' Routine */
-         AV181UpdRegistersCount = (long)(AV181UpdRegistersCount+1);
-         AV189UpdRegistersTotalCount = (long)(AV189UpdRegistersTotalCount+1);
-         AV93PrintMessage = StringUtil.StringReplace( AV180MSG_UPDATE, "{0}", AV503LogText);
-         S161 ();
-         if (returnInSub) return;
-      }
-
-      /// <summary>
       /// Reads the system parameter ids the target database holds. Nothing is written: the package
       /// has no system parameters.
       /// </summary>
@@ -1443,7 +1389,6 @@ namespace Jalnora.Security.API
 
       SdtSecurityPolicy AV501TmpSecurityPolicy ;
       SdtRole AV502TmpRole ;
-      string AV503LogText ;
       SdtConnection AV504Connection ;
       SdtConnection AV505NewConnection ;
    }

@@ -83,7 +83,7 @@ namespace Jalnora.Security.API
                   AV50Country = new SdtCountry(context);
                   if ( ! AV50Country.FromJSonString(AV69json, AV72Messages) )
                   {
-                     this.S611( ) ;
+                     this.S501( ) ;
                      if (returnInSub) return;
                   }
                   else
@@ -131,8 +131,8 @@ namespace Jalnora.Security.API
                         pr_default.execute(26, new Object[] {A726CountryName, A727Country_iso_3, n510CountryId, A510CountryId});
                         pr_default.close(26);
                         dsDefault.SmartCacheProvider.SetUpdated("Country");
-                        AV616BCJson = AV50Country.ToJSonString(false);
-                        this.S615( ) ;
+                        AV503LogText = GxRegex.Replace( AV50Country.ToJSonString(false), context.GetMessage( "\\s*\"", ""), "\"");
+                        this.S504( ) ;
                         if ( returnInSub )
                         {
                            pr_default.close(24);
@@ -145,10 +145,10 @@ namespace Jalnora.Security.API
                      if ( AV601GXLvl24 == 0 )
                      {
                         AV50Country.Save();
-                        AV616BCJson = AV50Country.ToJSonString(false);
+                        AV503LogText = GxRegex.Replace( AV50Country.ToJSonString(false), context.GetMessage( "\\s*\"", ""), "\"");
                         if ( AV50Country.Success() )
                         {
-                           this.S614( ) ;
+                           this.S503( ) ;
                            if (returnInSub) return;
                         }
                         else
@@ -208,7 +208,7 @@ namespace Jalnora.Security.API
                   AV109RepositoryCountry = new SdtRepositoryCountry(context);
                   if ( ! AV109RepositoryCountry.FromJSonString(AV69json, AV72Messages) )
                   {
-                     this.S611( ) ;
+                     this.S501( ) ;
                      if (returnInSub) return;
                   }
                   else
@@ -228,10 +228,10 @@ namespace Jalnora.Security.API
                      if ( AV603GXLvl27 == 0 )
                      {
                         AV109RepositoryCountry.Save();
-                        AV616BCJson = AV109RepositoryCountry.ToJSonString(false);
+                        AV503LogText = GxRegex.Replace( AV109RepositoryCountry.ToJSonString(false), context.GetMessage( "\\s*\"", ""), "\"");
                         if ( AV109RepositoryCountry.Success() )
                         {
-                           this.S614( ) ;
+                           this.S503( ) ;
                            if (returnInSub) return;
                         }
                         else
@@ -297,7 +297,7 @@ namespace Jalnora.Security.API
                   AV140User = new SdtUser(context);
                   if ( ! AV140User.FromJSonString(AV69json, AV72Messages) )
                   {
-                     this.S611( ) ;
+                     this.S501( ) ;
                      if (returnInSub) return;
                   }
                   else
@@ -406,8 +406,8 @@ namespace Jalnora.Security.API
                                  returnInSub = true;
                                  if (true) return;
                               }
-                              AV616BCJson = AV140User.ToJSonString(false);
-                              this.S615( ) ;
+                              AV503LogText = GxRegex.Replace( AV140User.ToJSonString(false), context.GetMessage( "\\s*\"", ""), "\"");
+                              this.S504( ) ;
                               if ( returnInSub )
                               {
                                  pr_default.close(28);
@@ -509,7 +509,7 @@ namespace Jalnora.Security.API
                   AV113RepositoryQuestionUser = new SdtRepositoryQuestionUser(context);
                   if ( ! AV113RepositoryQuestionUser.FromJSonString(AV69json, AV72Messages) )
                   {
-                     this.S611( ) ;
+                     this.S501( ) ;
                      if (returnInSub) return;
                   }
                   else
@@ -567,8 +567,8 @@ namespace Jalnora.Security.API
                            pr_default.execute(32, new Object[] {n755QstUserName, A755QstUserName, n758QstUserDsc, A758QstUserDsc, A1RepId, A754QstUserId});
                            pr_default.close(32);
                            dsDefault.SmartCacheProvider.SetUpdated("RepQuestionUser");
-                           AV616BCJson = AV113RepositoryQuestionUser.ToJSonString(false);
-                           this.S615( ) ;
+                           AV503LogText = GxRegex.Replace( AV113RepositoryQuestionUser.ToJSonString(false), context.GetMessage( "\\s*\"", ""), "\"");
+                           this.S504( ) ;
                            if ( returnInSub )
                            {
                               pr_default.close(30);
@@ -582,10 +582,10 @@ namespace Jalnora.Security.API
                      if ( AV605GXLvl30 == 0 )
                      {
                         AV113RepositoryQuestionUser.Save();
-                        AV616BCJson = AV113RepositoryQuestionUser.ToJSonString(false);
+                        AV503LogText = GxRegex.Replace( AV113RepositoryQuestionUser.ToJSonString(false), context.GetMessage( "\\s*\"", ""), "\"");
                         if ( AV113RepositoryQuestionUser.Success() )
                         {
-                           this.S614( ) ;
+                           this.S503( ) ;
                            if (returnInSub) return;
                         }
                         else
@@ -648,7 +648,7 @@ namespace Jalnora.Security.API
                   AV152UserRepository = new SdtUserRepository(context);
                   if ( ! AV152UserRepository.FromJSonString(AV69json, AV72Messages) )
                   {
-                     this.S611( ) ;
+                     this.S501( ) ;
                      if (returnInSub) return;
                   }
                   else
@@ -727,8 +727,8 @@ namespace Jalnora.Security.API
                            pr_default.execute(36, new Object[] {n60UserRepSecPolId, A60UserRepSecPolId, n503UserRepMainRoleId, A503UserRepMainRoleId, n779UserRepQstUserId, A779UserRepQstUserId, n349UserRepRecPwdAns, A349UserRepRecPwdAns, A286UserGUID, A1RepId});
                            pr_default.close(36);
                            dsDefault.SmartCacheProvider.SetUpdated("UserRepository");
-                           AV616BCJson = AV152UserRepository.ToJSonString(false);
-                           this.S615( ) ;
+                           AV503LogText = GxRegex.Replace( AV152UserRepository.ToJSonString(false), context.GetMessage( "\\s*\"", ""), "\"");
+                           this.S504( ) ;
                            if ( returnInSub )
                            {
                               pr_default.close(35);
@@ -745,10 +745,10 @@ namespace Jalnora.Security.API
                      if ( AV609GXLvl35 == 0 )
                      {
                         AV152UserRepository.Save();
-                        AV616BCJson = AV152UserRepository.ToJSonString(false);
+                        AV503LogText = GxRegex.Replace( AV152UserRepository.ToJSonString(false), context.GetMessage( "\\s*\"", ""), "\"");
                         if ( AV152UserRepository.Success() )
                         {
-                           this.S614( ) ;
+                           this.S503( ) ;
                            if (returnInSub) return;
                         }
                         else
@@ -810,7 +810,7 @@ namespace Jalnora.Security.API
                   AV120RoleMemRole = new SdtRoleMemRole(context);
                   if ( ! AV120RoleMemRole.FromJSonString(AV69json, AV72Messages) )
                   {
-                     this.S611( ) ;
+                     this.S501( ) ;
                      if (returnInSub) return;
                   }
                   else
@@ -845,10 +845,10 @@ namespace Jalnora.Security.API
                         if ( AV610GXLvl37 == 0 )
                         {
                            AV120RoleMemRole.Save();
-                           AV616BCJson = AV120RoleMemRole.ToJSonString(false);
+                           AV503LogText = GxRegex.Replace( AV120RoleMemRole.ToJSonString(false), context.GetMessage( "\\s*\"", ""), "\"");
                            if ( AV120RoleMemRole.Success() )
                            {
-                              this.S614( ) ;
+                              this.S503( ) ;
                               if (returnInSub) return;
                            }
                            else
@@ -913,7 +913,7 @@ namespace Jalnora.Security.API
                      AV151UserMemRole = new SdtUserMemRole(context);
                      if ( ! AV151UserMemRole.FromJSonString(AV69json, AV72Messages) )
                      {
-                        this.S611( ) ;
+                        this.S501( ) ;
                         if (returnInSub) return;
                      }
                      else
@@ -943,10 +943,10 @@ namespace Jalnora.Security.API
                         if ( AV611GXLvl38 == 0 )
                         {
                            AV151UserMemRole.Save();
-                           AV616BCJson = AV151UserMemRole.ToJSonString(false);
+                           AV503LogText = GxRegex.Replace( AV151UserMemRole.ToJSonString(false), context.GetMessage( "\\s*\"", ""), "\"");
                            if ( AV151UserMemRole.Success() )
                            {
-                              this.S614( ) ;
+                              this.S503( ) ;
                               if (returnInSub) return;
                            }
                            else
@@ -972,25 +972,9 @@ namespace Jalnora.Security.API
       }
 
       /// <summary>
-      /// A line that is not a JSON object ends the import, naming the file and the line number.
-      /// </summary>
-      protected void S611( )
-      {
-         /* 'LINE_ERROR' Routine */
-         AV54Error = true;
-         AV61GAMErrorMessages = 1;
-         AV55ErrorMsg = StringUtil.StringReplace( AV74MSG_CANT_READ_LINE, "{0}", AV59file_path)+" (line "+StringUtil.Trim( StringUtil.Str( (decimal)(AV173LastReadLine), 12, 0))+")";
-         this.S291( ) ;
-         if (returnInSub) return;
-         AV93PrintMessage = AV55ErrorMsg;
-         this.S161( ) ;
-         if (returnInSub) return;
-      }
-
-      /// <summary>
       /// A business component that could not save ends the import: error 42 with the component's name and
       /// its first message (as S351 reports a membership), and the row printed. The caller sets
-      /// AV72Messages, AV615BCName and AV616BCJson.
+      /// AV72Messages, AV615BCName and AV503LogText.
       /// </summary>
       protected void S612( )
       {
@@ -1000,7 +984,7 @@ namespace Jalnora.Security.API
          AV55ErrorMsg = AV615BCName+": "+((GeneXus.Utils.SdtMessages_Message)AV72Messages.Item(1)).gxTpr_Description;
          this.S291( ) ;
          if (returnInSub) return;
-         AV93PrintMessage = StringUtil.StringReplace( AV195MSG_INSERT_ERROR, "{0}", GxRegex.Replace( AV616BCJson, context.GetMessage( "\\s*\"", ""), "\""));
+         AV93PrintMessage = StringUtil.StringReplace( AV195MSG_INSERT_ERROR, "{0}", AV503LogText);
          this.S161( ) ;
          if (returnInSub) return;
       }
@@ -1026,32 +1010,6 @@ namespace Jalnora.Security.API
          }
       }
 
-      /// <summary>
-      /// Counts and prints an inserted row (AV616BCJson).
-      /// </summary>
-      protected void S614( )
-      {
-         /* 'PRINT_INSERT' Routine */
-         AV175InsRegistersCount = (int)(AV175InsRegistersCount+1);
-         AV188InsRegistersTotalCount = (int)(AV188InsRegistersTotalCount+1);
-         AV93PrintMessage = StringUtil.StringReplace( AV176MSG_INSERT, "{0}", GxRegex.Replace( AV616BCJson, context.GetMessage( "\\s*\"", ""), "\""));
-         this.S161( ) ;
-         if (returnInSub) return;
-      }
-
-      /// <summary>
-      /// Counts and prints an updated row (AV616BCJson).
-      /// </summary>
-      protected void S615( )
-      {
-         /* 'PRINT_UPDATE' Routine */
-         AV181UpdRegistersCount = (int)(AV181UpdRegistersCount+1);
-         AV189UpdRegistersTotalCount = (int)(AV189UpdRegistersTotalCount+1);
-         AV93PrintMessage = StringUtil.StringReplace( AV180MSG_UPDATE, "{0}", GxRegex.Replace( AV616BCJson, context.GetMessage( "\\s*\"", ""), "\""));
-         this.S161( ) ;
-         if (returnInSub) return;
-      }
-
       short AV601GXLvl24 ;
       int AV602GXV1 ;
       short AV603GXLvl27 ;
@@ -1067,7 +1025,6 @@ namespace Jalnora.Security.API
       string AV613OldUserGUID ;
       string AV614NewUserGUID ;
       string AV615BCName ;
-      string AV616BCJson ;
    }
 
 }
