@@ -1661,17 +1661,7 @@ namespace Jalnora.Security.API {
 					((long[]) buf[15])[0] = rslt.getLong(9);
 					return;
 				case 87 :
-					((string[]) buf[0])[0] = rslt.getVarchar(1);
-					((string[]) buf[1])[0] = rslt.getString(2, 60);
-					((string[]) buf[2])[0] = rslt.getString(3, 60);
-					((string[]) buf[3])[0] = rslt.getString(4, 40);
-					return;
 				case 88 :
-					((string[]) buf[0])[0] = rslt.getVarchar(1);
-					((string[]) buf[1])[0] = rslt.getString(2, 60);
-					((string[]) buf[2])[0] = rslt.getString(3, 60);
-					((string[]) buf[3])[0] = rslt.getString(4, 40);
-					return;
 				case 89 :
 					((string[]) buf[0])[0] = rslt.getVarchar(1);
 					((string[]) buf[1])[0] = rslt.getString(2, 60);
@@ -1717,6 +1707,8 @@ namespace Jalnora.Security.API {
 			switch ( cursor )
 			{
 				case 1 :
+				case 24 :
+				case 28 :
 					stmt.SetParameter(1, (string)parms[0]);
 					return;
 				case 2 :
@@ -1836,10 +1828,17 @@ namespace Jalnora.Security.API {
 					stmt.SetParameter(39, (int)parms[44]);
 					return;
 				case 5 :
+				case 17 :
+				case 20 :
+				case 35 :
 					stmt.SetParameter(1, (string)parms[0]);
 					stmt.SetParameter(2, (int)parms[1]);
 					return;
 				case 6 :
+				case 13 :
+				case 27 :
+				case 39 :
+				case 96 :
 					stmt.SetParameter(1, (int)parms[0]);
 					stmt.SetParameter(2, (string)parms[1]);
 					return;
@@ -1853,6 +1852,8 @@ namespace Jalnora.Security.API {
 					stmt.SetParameter(3, (string)parms[2]);
 					return;
 				case 9 :
+				case 11 :
+				case 81 :
 					stmt.SetParameter(1, (short)parms[0]);
 					return;
 				case 10 :
@@ -1874,17 +1875,10 @@ namespace Jalnora.Security.API {
 					}
 					stmt.SetParameter(3, (short)parms[4]);
 					return;
-				case 11 :
-					stmt.SetParameter(1, (short)parms[0]);
-					return;
 				case 12 :
 					stmt.SetParameter(1, (string)parms[0]);
 					stmt.SetParameter(2, (string)parms[1]);
 					stmt.SetParameter(3, (short)parms[2]);
-					return;
-				case 13 :
-					stmt.SetParameter(1, (int)parms[0]);
-					stmt.SetParameter(2, (string)parms[1]);
 					return;
 				case 14 :
 					stmt.SetParameter(1, (int)parms[0]);
@@ -1936,10 +1930,6 @@ namespace Jalnora.Security.API {
 					stmt.SetParameter(5, (int)parms[5]);
 					stmt.SetParameter(6, (string)parms[6]);
 					return;
-				case 17 :
-					stmt.SetParameter(1, (string)parms[0]);
-					stmt.SetParameter(2, (int)parms[1]);
-					return;
 				case 18 :
 					stmt.SetParameter(1, (int)parms[0]);
 					stmt.SetParameter(2, (int)parms[1]);
@@ -1984,10 +1974,6 @@ namespace Jalnora.Security.API {
 					stmt.SetParameter(13, (int)parms[14]);
 					stmt.SetParameter(14, (int)parms[15]);
 					return;
-				case 20 :
-					stmt.SetParameter(1, (string)parms[0]);
-					stmt.SetParameter(2, (int)parms[1]);
-					return;
 				case 21 :
 					stmt.SetParameter(1, (int)parms[0]);
 					stmt.SetParameter(2, (long)parms[1]);
@@ -2010,6 +1996,8 @@ namespace Jalnora.Security.API {
 					}
 					return;
 				case 22 :
+				case 40 :
+				case 42 :
 					stmt.SetParameter(1, (int)parms[0]);
 					stmt.SetParameter(2, (long)parms[1]);
 					stmt.SetParameter(3, (string)parms[2]);
@@ -2059,9 +2047,6 @@ namespace Jalnora.Security.API {
 					stmt.SetParameter(5, (int)parms[8]);
 					stmt.SetParameter(6, (long)parms[9]);
 					return;
-				case 24 :
-					stmt.SetParameter(1, (string)parms[0]);
-					return;
 				case 25 :
 					if ( (bool)parms[0] )
 					{
@@ -2085,13 +2070,6 @@ namespace Jalnora.Security.API {
 					{
 						stmt.SetParameter(3, (string)parms[3]);
 					}
-					return;
-				case 27 :
-					stmt.SetParameter(1, (int)parms[0]);
-					stmt.SetParameter(2, (string)parms[1]);
-					return;
-				case 28 :
-					stmt.SetParameter(1, (string)parms[0]);
 					return;
 				case 29 :
 					stmt.SetParameter(1, (string)parms[0]);
@@ -2283,14 +2261,13 @@ namespace Jalnora.Security.API {
 					stmt.SetParameter(4, (int)parms[5]);
 					return;
 				case 33 :
+				case 63 :
+				case 85 :
+				case 86 :
 					stmt.SetParameter(1, (int)parms[0]);
 					return;
 				case 34 :
 					stmt.SetParameter(1, (long)parms[0]);
-					return;
-				case 35 :
-					stmt.SetParameter(1, (string)parms[0]);
-					stmt.SetParameter(2, (int)parms[1]);
 					return;
 				case 36 :
 					if ( (bool)parms[0] )
@@ -2329,6 +2306,7 @@ namespace Jalnora.Security.API {
 					stmt.SetParameter(6, (int)parms[9]);
 					return;
 				case 37 :
+				case 70 :
 					stmt.SetParameter(1, (int)parms[0]);
 					stmt.SetParameter(2, (long)parms[1]);
 					stmt.SetParameter(3, (long)parms[2]);
@@ -2338,53 +2316,9 @@ namespace Jalnora.Security.API {
 					stmt.SetParameter(2, (string)parms[1]);
 					stmt.SetParameter(3, (long)parms[2]);
 					return;
-				case 39 :
-					stmt.SetParameter(1, (int)parms[0]);
-					stmt.SetParameter(2, (string)parms[1]);
-					return;
-				case 40 :
-					stmt.SetParameter(1, (int)parms[0]);
-					stmt.SetParameter(2, (long)parms[1]);
-					stmt.SetParameter(3, (string)parms[2]);
-					stmt.SetParameter(4, (string)parms[3]);
-					if ( (bool)parms[4] )
-					{
-						stmt.setNull( 5 , SqlDbType.NChar );
-					}
-					else
-					{
-						stmt.SetParameter(5, (string)parms[5]);
-					}
-					return;
 				case 41 :
-					if ( (bool)parms[0] )
-					{
-						stmt.setNull( 1 , SqlDbType.NChar );
-					}
-					else
-					{
-						stmt.SetParameter(1, (string)parms[1]);
-					}
-					stmt.SetParameter(2, (int)parms[2]);
-					stmt.SetParameter(3, (long)parms[3]);
-					stmt.SetParameter(4, (string)parms[4]);
-					stmt.SetParameter(5, (string)parms[5]);
-					return;
-				case 42 :
-					stmt.SetParameter(1, (int)parms[0]);
-					stmt.SetParameter(2, (long)parms[1]);
-					stmt.SetParameter(3, (string)parms[2]);
-					stmt.SetParameter(4, (string)parms[3]);
-					if ( (bool)parms[4] )
-					{
-						stmt.setNull( 5 , SqlDbType.NChar );
-					}
-					else
-					{
-						stmt.SetParameter(5, (string)parms[5]);
-					}
-					return;
 				case 43 :
+				case 64 :
 					if ( (bool)parms[0] )
 					{
 						stmt.setNull( 1 , SqlDbType.NChar );
@@ -2564,11 +2498,14 @@ namespace Jalnora.Security.API {
 					stmt.SetParameter(30, (long)parms[48]);
 					return;
 				case 45 :
+				case 48 :
+				case 59 :
 					stmt.SetParameter(1, (int)parms[0]);
 					stmt.SetParameter(2, (long)parms[1]);
 					stmt.SetParameter(3, (string)parms[2]);
 					return;
 				case 46 :
+				case 60 :
 					stmt.SetParameter(1, (int)parms[0]);
 					stmt.SetParameter(2, (long)parms[1]);
 					stmt.SetParameter(3, (long)parms[2]);
@@ -2652,11 +2589,6 @@ namespace Jalnora.Security.API {
 					stmt.SetParameter(10, (long)parms[16]);
 					stmt.SetParameter(11, (long)parms[17]);
 					return;
-				case 48 :
-					stmt.SetParameter(1, (int)parms[0]);
-					stmt.SetParameter(2, (long)parms[1]);
-					stmt.SetParameter(3, (string)parms[2]);
-					return;
 				case 49 :
 					stmt.SetParameter(1, (int)parms[0]);
 					stmt.SetParameter(2, (long)parms[1]);
@@ -2724,53 +2656,8 @@ namespace Jalnora.Security.API {
 					stmt.SetParameter(4, (long)parms[3]);
 					return;
 				case 53 :
-					stmt.SetParameter(1, (string)parms[0]);
-					if ( (bool)parms[1] )
-					{
-						stmt.setNull( 2 , SqlDbType.NChar );
-					}
-					else
-					{
-						stmt.SetParameter(2, (string)parms[2]);
-					}
-					if ( (bool)parms[3] )
-					{
-						stmt.setNull( 3 , SqlDbType.NChar );
-					}
-					else
-					{
-						stmt.SetParameter(3, (string)parms[4]);
-					}
-					if ( (bool)parms[5] )
-					{
-						stmt.setNull( 4 , SqlDbType.Int );
-					}
-					else
-					{
-						stmt.SetParameter(4, (long)parms[6]);
-					}
-					if ( (bool)parms[7] )
-					{
-						stmt.setNull( 5 , SqlDbType.NChar );
-					}
-					else
-					{
-						stmt.SetParameter(5, (string)parms[8]);
-					}
-					stmt.SetParameter(6, (string)parms[9]);
-					if ( (bool)parms[10] )
-					{
-						stmt.setNull( 7 , SqlDbType.NChar );
-					}
-					else
-					{
-						stmt.SetParameter(7, (string)parms[11]);
-					}
-					stmt.SetParameter(8, (int)parms[12]);
-					stmt.SetParameter(9, (long)parms[13]);
-					stmt.SetParameter(10, (string)parms[14]);
-					return;
 				case 54 :
+				case 57 :
 					stmt.SetParameter(1, (string)parms[0]);
 					if ( (bool)parms[1] )
 					{
@@ -2872,85 +2759,11 @@ namespace Jalnora.Security.API {
 						stmt.SetParameter(10, (string)parms[14]);
 					}
 					return;
-				case 57 :
-					stmt.SetParameter(1, (string)parms[0]);
-					if ( (bool)parms[1] )
-					{
-						stmt.setNull( 2 , SqlDbType.NChar );
-					}
-					else
-					{
-						stmt.SetParameter(2, (string)parms[2]);
-					}
-					if ( (bool)parms[3] )
-					{
-						stmt.setNull( 3 , SqlDbType.NChar );
-					}
-					else
-					{
-						stmt.SetParameter(3, (string)parms[4]);
-					}
-					if ( (bool)parms[5] )
-					{
-						stmt.setNull( 4 , SqlDbType.Int );
-					}
-					else
-					{
-						stmt.SetParameter(4, (long)parms[6]);
-					}
-					if ( (bool)parms[7] )
-					{
-						stmt.setNull( 5 , SqlDbType.NChar );
-					}
-					else
-					{
-						stmt.SetParameter(5, (string)parms[8]);
-					}
-					stmt.SetParameter(6, (string)parms[9]);
-					if ( (bool)parms[10] )
-					{
-						stmt.setNull( 7 , SqlDbType.NChar );
-					}
-					else
-					{
-						stmt.SetParameter(7, (string)parms[11]);
-					}
-					stmt.SetParameter(8, (int)parms[12]);
-					stmt.SetParameter(9, (long)parms[13]);
-					stmt.SetParameter(10, (string)parms[14]);
-					return;
 				case 58 :
 					stmt.SetParameter(1, (int)parms[0]);
 					stmt.SetParameter(2, (long)parms[1]);
 					stmt.SetParameter(3, (string)parms[2]);
 					stmt.SetParameter(4, (string)parms[3]);
-					return;
-				case 59 :
-					stmt.SetParameter(1, (int)parms[0]);
-					stmt.SetParameter(2, (long)parms[1]);
-					stmt.SetParameter(3, (string)parms[2]);
-					return;
-				case 60 :
-					stmt.SetParameter(1, (int)parms[0]);
-					stmt.SetParameter(2, (long)parms[1]);
-					stmt.SetParameter(3, (long)parms[2]);
-					stmt.SetParameter(4, (string)parms[3]);
-					if ( (bool)parms[4] )
-					{
-						stmt.setNull( 5 , SqlDbType.NChar );
-					}
-					else
-					{
-						stmt.SetParameter(5, (string)parms[5]);
-					}
-					if ( (bool)parms[6] )
-					{
-						stmt.setNull( 6 , SqlDbType.NChar );
-					}
-					else
-					{
-						stmt.SetParameter(6, (string)parms[7]);
-					}
 					return;
 				case 61 :
 					stmt.SetParameter(1, (int)parms[0]);
@@ -2989,24 +2802,8 @@ namespace Jalnora.Security.API {
 					stmt.SetParameter(5, (long)parms[6]);
 					stmt.SetParameter(6, (long)parms[7]);
 					return;
-				case 63 :
-					stmt.SetParameter(1, (int)parms[0]);
-					return;
-				case 64 :
-					if ( (bool)parms[0] )
-					{
-						stmt.setNull( 1 , SqlDbType.NChar );
-					}
-					else
-					{
-						stmt.SetParameter(1, (string)parms[1]);
-					}
-					stmt.SetParameter(2, (int)parms[2]);
-					stmt.SetParameter(3, (long)parms[3]);
-					stmt.SetParameter(4, (string)parms[4]);
-					stmt.SetParameter(5, (string)parms[5]);
-					return;
 				case 65 :
+				case 71 :
 					stmt.SetParameter(1, (int)parms[0]);
 					stmt.SetParameter(2, (long)parms[1]);
 					stmt.SetParameter(3, (long)parms[2]);
@@ -3052,61 +2849,6 @@ namespace Jalnora.Security.API {
 					}
 					return;
 				case 68 :
-					if ( (bool)parms[0] )
-					{
-						stmt.setNull( 1 , SqlDbType.NChar );
-					}
-					else
-					{
-						stmt.SetParameter(1, (string)parms[1]);
-					}
-					if ( (bool)parms[2] )
-					{
-						stmt.setNull( 2 , SqlDbType.NChar );
-					}
-					else
-					{
-						stmt.SetParameter(2, (string)parms[3]);
-					}
-					stmt.SetParameter(3, (string)parms[4]);
-					if ( (bool)parms[5] )
-					{
-						stmt.setNull( 4 , SqlDbType.Int );
-					}
-					else
-					{
-						stmt.SetParameter(4, (long)parms[6]);
-					}
-					if ( (bool)parms[7] )
-					{
-						stmt.setNull( 5 , SqlDbType.Int );
-					}
-					else
-					{
-						stmt.SetParameter(5, (long)parms[8]);
-					}
-					if ( (bool)parms[9] )
-					{
-						stmt.setNull( 6 , SqlDbType.NChar );
-					}
-					else
-					{
-						stmt.SetParameter(6, (string)parms[10]);
-					}
-					if ( (bool)parms[11] )
-					{
-						stmt.setNull( 7 , SqlDbType.NChar );
-					}
-					else
-					{
-						stmt.SetParameter(7, (string)parms[12]);
-					}
-					stmt.SetParameter(8, (int)parms[13]);
-					stmt.SetParameter(9, (int)parms[14]);
-					stmt.SetParameter(10, (long)parms[15]);
-					stmt.SetParameter(11, (long)parms[16]);
-					stmt.SetParameter(12, (long)parms[17]);
-					return;
 				case 69 :
 					if ( (bool)parms[0] )
 					{
@@ -3162,17 +2904,6 @@ namespace Jalnora.Security.API {
 					stmt.SetParameter(10, (long)parms[15]);
 					stmt.SetParameter(11, (long)parms[16]);
 					stmt.SetParameter(12, (long)parms[17]);
-					return;
-				case 70 :
-					stmt.SetParameter(1, (int)parms[0]);
-					stmt.SetParameter(2, (long)parms[1]);
-					stmt.SetParameter(3, (long)parms[2]);
-					return;
-				case 71 :
-					stmt.SetParameter(1, (int)parms[0]);
-					stmt.SetParameter(2, (long)parms[1]);
-					stmt.SetParameter(3, (long)parms[2]);
-					stmt.SetParameter(4, (string)parms[3]);
 					return;
 				case 72 :
 					stmt.SetParameter(1, (int)parms[0]);
@@ -3260,9 +2991,6 @@ namespace Jalnora.Security.API {
 				case 80 :
 					stmt.SetParameter(1, (int)parms[0]);
 					stmt.SetParameter(2, (long)parms[1]);
-					return;
-				case 81 :
-					stmt.SetParameter(1, (short)parms[0]);
 					return;
 				case 82 :
 					if ( (bool)parms[0] )
@@ -3407,22 +3135,8 @@ namespace Jalnora.Security.API {
 						stmt.SetParameter(1, (long)parms[1]);
 					}
 					return;
-				case 85 :
-					stmt.SetParameter(1, (int)parms[0]);
-					return;
-				case 86 :
-					stmt.SetParameter(1, (int)parms[0]);
-					return;
 				case 87 :
-					stmt.SetParameter(1, (string)parms[0]);
-					stmt.SetParameter(2, (string)parms[1]);
-					stmt.SetParameter(3, (string)parms[2]);
-					return;
 				case 88 :
-					stmt.SetParameter(1, (string)parms[0]);
-					stmt.SetParameter(2, (string)parms[1]);
-					stmt.SetParameter(3, (string)parms[2]);
-					return;
 				case 89 :
 					stmt.SetParameter(1, (string)parms[0]);
 					stmt.SetParameter(2, (string)parms[1]);
@@ -3446,6 +3160,7 @@ namespace Jalnora.Security.API {
 					stmt.SetParameter(4, (string)parms[4]);
 					return;
 				case 92 :
+				case 95 :
 					stmt.SetParameter(1, (string)parms[0]);
 					stmt.SetParameter(2, (string)parms[1]);
 					stmt.SetParameter(3, (string)parms[2]);
@@ -3483,23 +3198,6 @@ namespace Jalnora.Security.API {
 					{
 						stmt.SetParameter(4, (string)parms[4]);
 					}
-					return;
-				case 95 :
-					stmt.SetParameter(1, (string)parms[0]);
-					stmt.SetParameter(2, (string)parms[1]);
-					stmt.SetParameter(3, (string)parms[2]);
-					if ( (bool)parms[3] )
-					{
-						stmt.setNull( 4 , SqlDbType.NChar );
-					}
-					else
-					{
-						stmt.SetParameter(4, (string)parms[4]);
-					}
-					return;
-				case 96 :
-					stmt.SetParameter(1, (int)parms[0]);
-					stmt.SetParameter(2, (string)parms[1]);
 					return;
 				case 97 :
 					stmt.SetParameter(1, (string)parms[0]);
