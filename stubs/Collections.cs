@@ -12,15 +12,7 @@ namespace GeneXus.Utils
 {
    public interface IGxCollection
    {
-      int Count { get; }
-      object Item( int index );
-      void Add( object item , int index );
-      void Clear( );
-      string GetString( int index );
-      long GetNumeric( int index );
       string ToJSonString( bool includeState );
-      bool FromXml( string xml , string name );
-      string ToXml( bool includeHeader , bool includeState , string name , string ns );
    }
 
    [AttributeUsage(AttributeTargets.Field | AttributeTargets.Property)]
@@ -35,11 +27,7 @@ namespace GeneXus.Utils
 
       public int Count => items.Count;
       public T Item( int index ) => items[index - 1];
-      object IGxCollection.Item( int index ) => Item(index);
-      public void Add( T item ) => items.Add(item);
-      void IGxCollection.Add( object item , int index ) => Add((T)item, index);
       public void Clear( ) => items.Clear();
-      public void RemoveItem( int index ) => items.RemoveAt(index - 1);
       public string GetString( int index ) => Convert.ToString(items[index - 1]);
       public long GetNumeric( int index ) => Convert.ToInt64(items[index - 1]);
       public IEnumerator<T> GetEnumerator( ) => items.GetEnumerator();
@@ -79,19 +67,6 @@ namespace GeneXus.Utils
 
       public string ToJSonString( bool includeState ) => ToJArray().ToString(Formatting.None);
 
-      public bool FromJSonString( string s )
-      {
-         try
-         {
-            FromJArray(JArray.Parse(s));
-            return true;
-         }
-         catch ( JsonException )
-         {
-            return false;
-         }
-      }
-
       /// <summary>The collection as one XML element named name, holding an element per item.</summary>
       public string ToXml( bool includeHeader , bool includeState , string name , string ns )
       {
@@ -125,17 +100,6 @@ namespace GeneXus.Utils
    {
    }
 
-   public class GxSimpleCollection : GxSimpleCollection<object>
-   {
-   }
-
-   public class GxObjectCollection : GxSimpleCollection<object>
-   {
-      public GxObjectCollection( IGxContext context , string type , string ns , string className , string classNamespace )
-      {
-      }
-   }
-
    public class GXBaseCollection<T> : GxCollectionBase<T>
    {
       public GXBaseCollection( )
@@ -151,10 +115,6 @@ namespace GeneXus.Utils
 
    public class GXBCCollection<T> : GXBaseCollection<T>
    {
-      public GXBCCollection( )
-      {
-      }
-
       public GXBCCollection( IGxContext context , string type , string ns ) : base(context, type, ns)
       {
       }

@@ -16,13 +16,12 @@ using NpgsqlTypes;
 
 namespace GeneXus.Data
 {
-   public enum GXType { Int16, Int32, Int64, Number, Decimal, Boolean, Byte, Char, NChar, VarChar, NVarChar, DateTime, Date, NClob, Blob }
+   public enum GXType { Int16, Int32, Int64, Decimal, Boolean, Byte, NChar, VarChar, NVarChar, DateTime, Date, NClob, Blob }
 
    public static class GxErrorMask
    {
       public const int GX_NOMASK = 1;
       public const int GX_MASKLOOPLOCK = 2;
-      public const int GX_ROLLBACKSAVEPOINT = 4;
    }
 
    public static class GxCacheFrequency
@@ -30,7 +29,6 @@ namespace GeneXus.Data
       public const int OFF = 0;
       public const int TIME_TO_TIME = 1;
       public const int HARDLY = 2;
-      public const int HARDLY_EVER = 3;
    }
 
    public class GxSmartCacheProvider
@@ -73,10 +71,6 @@ namespace GeneXus.Data
       public int Scale { get; }
       public bool Nullable { get; set; }
       public bool InDB { get; set; }
-      public bool AddAtt { get; set; }
-      public int ImgIdx { get; set; }
-      public string Tbl { get; set; }
-      public string Fld { get; set; }
    }
 
    /// <summary>
@@ -142,7 +136,6 @@ namespace GeneXus.Data.NTier
       long getLong( int col );
       short getShort( int col );
       bool getBool( int col );
-      decimal getDecimal( int col );
       DateTime getGXDateTime( int col );
       bool wasNull( int col );
    }
@@ -154,10 +147,7 @@ namespace GeneXus.Data.NTier
       void SetParameter( int idx , long value );
       void SetParameter( int idx , short value );
       void SetParameter( int idx , bool value );
-      void SetParameter( int idx , decimal value );
       void SetParameter( int idx , DateTime value );
-      void SetParameterChar( int idx , string value );
-      void SetParameterVChar( int idx , string value );
       void SetParameterDatetime( int idx , DateTime value );
       void setNull( int idx , SqlDbType type );
    }
@@ -239,10 +229,7 @@ namespace GeneXus.Data.NTier
       public void SetParameter( int idx , long value ) => Set(idx, value);
       public void SetParameter( int idx , short value ) => Set(idx, value);
       public void SetParameter( int idx , bool value ) => Set(idx, value);
-      public void SetParameter( int idx , decimal value ) => Set(idx, value);
       public void SetParameter( int idx , DateTime value ) => Set(idx, value);
-      public void SetParameterChar( int idx , string value ) => Set(idx, value ?? "");
-      public void SetParameterVChar( int idx , string value ) => Set(idx, value ?? "");
       public void SetParameterDatetime( int idx , DateTime value ) => Set(idx, value);
       public void setNull( int idx , SqlDbType type ) => Set(idx, DBNull.Value);
 
@@ -281,7 +268,6 @@ namespace GeneXus.Data.NTier
       public long getLong( int col ) => Value(col) == null ? 0 : Convert.ToInt64(Value(col));
       public short getShort( int col ) => Value(col) == null ? (short)0 : Convert.ToInt16(Value(col));
       public bool getBool( int col ) => Value(col) != null && Convert.ToBoolean(Value(col));
-      public decimal getDecimal( int col ) => Value(col) == null ? 0 : Convert.ToDecimal(Value(col));
       public DateTime getGXDateTime( int col ) => Value(col) == null ? DateTime.MinValue : Convert.ToDateTime(Value(col));
       public bool wasNull( int col ) => Value(col) == null;
    }

@@ -1,4 +1,5 @@
-// Stand-in for the generator runtime's procedure base class (GeneXus.Procedure) and exit code (GX).
+// Stand-in for the generator runtime's procedure base class (GeneXus.Procedure) and exit code (GX); its
+// Encrypt64/Decrypt64 stand in for the runtime's encryption with AES (a key derived by SHA-256), as base 64.
 using System;
 using System.Globalization;
 using System.Security.Cryptography;

@@ -130,24 +130,6 @@ namespace GeneXus.Utils
                m.Value.SetValue(this, Value(child.Value, m.Value.PropertyType));
          }
       }
-
-      public virtual string ToXml( bool includeHeader , bool includeState , string name , string sNameSpace )
-      {
-         return ToXElement(string.IsNullOrEmpty(name) ? XmlName : name).ToString(SaveOptions.DisableFormatting);
-      }
-
-      public virtual bool FromXml( string s , GXBaseCollection<SdtMessages_Message> Messages , string name , string sNameSpace )
-      {
-         try
-         {
-            FromXElement(XElement.Parse(s));
-            return true;
-         }
-         catch ( Exception )
-         {
-            return false;
-         }
-      }
    }
 
    public class SdtMessages_Message : GxUserType
@@ -182,10 +164,6 @@ namespace GeneXus.Utils
    {
       readonly string trnClassName;
       IGxSilentTrn trn;
-
-      public GxSilentTrnSdt( )
-      {
-      }
 
       public GxSilentTrnSdt( IGxContext context , string trnClassName )
       {

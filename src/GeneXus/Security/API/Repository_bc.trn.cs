@@ -1189,11 +1189,6 @@ namespace GeneXus.Security.API {
          }
       }
 
-      public override string getDataStoreName( )
-      {
-         return "GAM";
-      }
-
    }
 
 }

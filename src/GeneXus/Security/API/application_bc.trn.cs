@@ -953,11 +953,6 @@ namespace GeneXus.Security.API {
          }
       }
 
-      public override string getDataStoreName( )
-      {
-         return "GAM";
-      }
-
    }
 
 }

@@ -704,11 +704,6 @@ namespace GeneXus.Security.API {
          }
       }
 
-      public override string getDataStoreName( )
-      {
-         return "GAM";
-      }
-
    }
 
 }

@@ -198,7 +198,6 @@ namespace GeneXus.Security.API {
       }
 
       private short AnyError ;
-      private int nGXLvl ;
       private string Gx_mode ;
       private int A1RepId ;
       private long A131AppId ;
@@ -317,11 +316,6 @@ namespace GeneXus.Security.API {
                   stmt.SetParameter(4, (string)parms[3]);
                   return;
          }
-      }
-
-      public override string getDataStoreName( )
-      {
-         return "GAM";
       }
 
    }

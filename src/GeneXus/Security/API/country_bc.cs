@@ -438,11 +438,6 @@ namespace GeneXus.Security.API {
          }
       }
 
-      public override string getDataStoreName( )
-      {
-         return "GAM";
-      }
-
    }
 
 }

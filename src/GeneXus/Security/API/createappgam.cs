@@ -18,15 +18,6 @@ namespace GeneXus.Security.API
 	/// </summary>
 	public class createappgam : GXProcedure
 	{
-		public createappgam( )
-		{
-			context = new GxContext();
-			Data.NTier.DataStoreUtil.LoadDataStores( context);
-			dsGAM = context.GetDataStore("GAM");
-			IsMain = true;
-			context.SetDefaultTheme("Modern", false);
-		}
-
 		public createappgam( IGxContext context )
 		{
 			this.context = context;
@@ -49,48 +40,6 @@ namespace GeneXus.Security.API
 			executePrivate();
 			aP0_Application=this.AV8Application;
 			aP4_Errors=this.AV12Errors;
-		}
-
-		public GXBaseCollection<SdtErrorSDT> executeUdp( ref SdtApplicationSDT aP0_Application ,
-		                                                 int aP1_RepId ,
-		                                                 string aP2_AdminUserGUID ,
-		                                                 string aP3_Version )
-		{
-			execute(ref aP0_Application, aP1_RepId, aP2_AdminUserGUID, aP3_Version, out aP4_Errors);
-			return AV12Errors ;
-		}
-
-		public void executeSubmit( ref SdtApplicationSDT aP0_Application ,
-		                           int aP1_RepId ,
-		                           string aP2_AdminUserGUID ,
-		                           string aP3_Version ,
-		                           out GXBaseCollection<SdtErrorSDT> aP4_Errors )
-		{
-			createappgam objcreateappgam;
-			objcreateappgam = new createappgam();
-			objcreateappgam.AV8Application = aP0_Application;
-			objcreateappgam.AV9RepId = aP1_RepId;
-			objcreateappgam.AV10AdminUserGUID = aP2_AdminUserGUID;
-			objcreateappgam.AV11Version = aP3_Version;
-			objcreateappgam.AV12Errors = new GXBaseCollection<SdtErrorSDT>( context, "ErrorSDT", "genexus.security") ;
-			objcreateappgam.context.SetSubmitInitialConfig(context);
-			objcreateappgam.initialize();
-			Submit( executePrivateCatch,objcreateappgam);
-			aP0_Application=this.AV8Application;
-			aP4_Errors=this.AV12Errors;
-		}
-
-		void executePrivateCatch( object stateInfo )
-		{
-			try
-			{
-				((createappgam)stateInfo).executePrivate();
-			}
-			catch ( Exception e )
-			{
-				GXUtil.SaveToEventLog("GeneXus 18 U6 - Trunk", e);
-				throw;
-			}
 		}
 
 		void executePrivate( )
@@ -182,7 +131,6 @@ namespace GeneXus.Security.API
 		private SdtApplicationSDT AV8Application ;
 		private SdtErrorSDT AV16Error ;
 		private GXBaseCollection<SdtErrorSDT> AV12Errors ;
-		private GXBaseCollection<SdtErrorSDT> aP4_Errors ;
 	}
 
 	public class createappgam__default : DataStoreHelperBase, IDataStoreHelper
@@ -236,11 +184,6 @@ namespace GeneXus.Security.API
 					stmt.SetParameter(6, (string)parms[5]);
 					return;
 			}
-		}
-
-		public string getDataStoreName( )
-		{
-			return "GAM";
 		}
 
 	}

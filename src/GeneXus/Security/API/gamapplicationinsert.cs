@@ -21,15 +21,6 @@ namespace GeneXus.Security.API
 	/// </summary>
 	public class gamapplicationinsert : GXProcedure
 	{
-		public gamapplicationinsert( )
-		{
-			context = new GxContext();
-			Data.NTier.DataStoreUtil.LoadDataStores( context);
-			dsGAM = context.GetDataStore("GAM");
-			IsMain = true;
-			context.SetDefaultTheme("Modern", false);
-		}
-
 		public gamapplicationinsert( IGxContext context )
 		{
 			this.context = context;
@@ -50,45 +41,6 @@ namespace GeneXus.Security.API
 			executePrivate();
 			aP2_Application=this.AV10Application;
 			aP3_Errors=this.AV11Errors;
-		}
-
-		public GXBaseCollection<SdtErrorSDT> executeUdp( SdtCacheRepository aP0_CacheRepository ,
-		                                                 SdtGAMApplicationInsertParSDT aP1_GAMApplicationInsertParSDT ,
-		                                                 ref SdtApplicationSDT aP2_Application )
-		{
-			execute(aP0_CacheRepository, aP1_GAMApplicationInsertParSDT, ref aP2_Application, out aP3_Errors);
-			return AV11Errors ;
-		}
-
-		public void executeSubmit( SdtCacheRepository aP0_CacheRepository ,
-		                           SdtGAMApplicationInsertParSDT aP1_GAMApplicationInsertParSDT ,
-		                           ref SdtApplicationSDT aP2_Application ,
-		                           out GXBaseCollection<SdtErrorSDT> aP3_Errors )
-		{
-			gamapplicationinsert objgamapplicationinsert;
-			objgamapplicationinsert = new gamapplicationinsert();
-			objgamapplicationinsert.AV8CacheRepository = aP0_CacheRepository;
-			objgamapplicationinsert.AV9Par = aP1_GAMApplicationInsertParSDT;
-			objgamapplicationinsert.AV10Application = aP2_Application;
-			objgamapplicationinsert.AV11Errors = new GXBaseCollection<SdtErrorSDT>( context, "ErrorSDT", "genexus.security") ;
-			objgamapplicationinsert.context.SetSubmitInitialConfig(context);
-			objgamapplicationinsert.initialize();
-			Submit( executePrivateCatch,objgamapplicationinsert);
-			aP2_Application=this.AV10Application;
-			aP3_Errors=this.AV11Errors;
-		}
-
-		void executePrivateCatch( object stateInfo )
-		{
-			try
-			{
-				((gamapplicationinsert)stateInfo).executePrivate();
-			}
-			catch ( Exception e )
-			{
-				GXUtil.SaveToEventLog("GeneXus 18 U6 - Trunk", e);
-				throw;
-			}
 		}
 
 		void executePrivate( )
@@ -258,7 +210,6 @@ namespace GeneXus.Security.API
 		private SdtApplicationSDT AV10Application ;
 		private SdtErrorSDT AV18Error ;
 		private GXBaseCollection<SdtErrorSDT> AV11Errors ;
-		private GXBaseCollection<SdtErrorSDT> aP3_Errors ;
 	}
 
 	/// <summary>
@@ -400,11 +351,6 @@ namespace GeneXus.Security.API
 					stmt.SetParameter(4, (string)parms[3]);
 					return;
 			}
-		}
-
-		public string getDataStoreName( )
-		{
-			return "GAM";
 		}
 
 	}

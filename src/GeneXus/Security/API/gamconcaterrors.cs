@@ -14,14 +14,6 @@ namespace GeneXus.Security.API
 	/// </summary>
 	public class gamconcaterrors : GXProcedure
 	{
-		public gamconcaterrors( )
-		{
-			context = new GxContext();
-			Data.NTier.DataStoreUtil.LoadDataStores( context);
-			IsMain = true;
-			context.SetDefaultTheme("Modern", false);
-		}
-
 		public gamconcaterrors( IGxContext context )
 		{
 			this.context = context;
@@ -36,32 +28,6 @@ namespace GeneXus.Security.API
 			initialize();
 			executePrivate();
 			aP0_Errors=this.AV8Errors;
-		}
-
-		public void executeSubmit( ref GXBaseCollection<SdtErrorSDT> aP0_Errors ,
-		                           GXBaseCollection<SdtErrorSDT> aP1_ErrorsToAdd )
-		{
-			gamconcaterrors objgamconcaterrors;
-			objgamconcaterrors = new gamconcaterrors();
-			objgamconcaterrors.AV8Errors = aP0_Errors;
-			objgamconcaterrors.AV9ErrorsToAdd = aP1_ErrorsToAdd;
-			objgamconcaterrors.context.SetSubmitInitialConfig(context);
-			objgamconcaterrors.initialize();
-			Submit( executePrivateCatch,objgamconcaterrors);
-			aP0_Errors=this.AV8Errors;
-		}
-
-		void executePrivateCatch( object stateInfo )
-		{
-			try
-			{
-				((gamconcaterrors)stateInfo).executePrivate();
-			}
-			catch ( Exception e )
-			{
-				GXUtil.SaveToEventLog("GeneXus 18 U6 - Trunk", e);
-				throw;
-			}
 		}
 
 		void executePrivate( )

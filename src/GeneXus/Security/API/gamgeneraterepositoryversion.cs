@@ -15,14 +15,6 @@ namespace GeneXus.Security.API
 	/// </summary>
 	public class gamgeneraterepositoryversion : GXProcedure
 	{
-		public gamgeneraterepositoryversion( )
-		{
-			context = new GxContext();
-			Data.NTier.DataStoreUtil.LoadDataStores( context);
-			IsMain = true;
-			context.SetDefaultTheme("Modern", false);
-		}
-
 		public gamgeneraterepositoryversion( IGxContext context )
 		{
 			this.context = context;
@@ -38,33 +30,6 @@ namespace GeneXus.Security.API
 			executePrivate();
 			aP0_RepVer=this.AV8RepVer;
 			aP1_RepUpg=this.AV9RepUpg;
-		}
-
-		public void executeSubmit( out string aP0_RepVer ,
-		                           out string aP1_RepUpg )
-		{
-			gamgeneraterepositoryversion objgamgeneraterepositoryversion;
-			objgamgeneraterepositoryversion = new gamgeneraterepositoryversion();
-			objgamgeneraterepositoryversion.AV8RepVer = "" ;
-			objgamgeneraterepositoryversion.AV9RepUpg = "" ;
-			objgamgeneraterepositoryversion.context.SetSubmitInitialConfig(context);
-			objgamgeneraterepositoryversion.initialize();
-			Submit( executePrivateCatch,objgamgeneraterepositoryversion);
-			aP0_RepVer=this.AV8RepVer;
-			aP1_RepUpg=this.AV9RepUpg;
-		}
-
-		void executePrivateCatch( object stateInfo )
-		{
-			try
-			{
-				((gamgeneraterepositoryversion)stateInfo).executePrivate();
-			}
-			catch ( Exception e )
-			{
-				GXUtil.SaveToEventLog("GeneXus 18 U6 - Trunk", e);
-				throw;
-			}
 		}
 
 		void executePrivate( )

@@ -15,14 +15,6 @@ namespace GeneXus.Security.API
 	/// </summary>
 	public class gamgetcachename : GXProcedure
 	{
-		public gamgetcachename( )
-		{
-			context = new GxContext();
-			Data.NTier.DataStoreUtil.LoadDataStores( context);
-			IsMain = true;
-			context.SetDefaultTheme("Modern", false);
-		}
-
 		public gamgetcachename( IGxContext context )
 		{
 			this.context = context;
@@ -37,38 +29,6 @@ namespace GeneXus.Security.API
 			initialize();
 			executePrivate();
 			aP1_CacheName=this.AV9CacheName;
-		}
-
-		public string executeUdp( string aP0_CacheKind )
-		{
-			execute(aP0_CacheKind, out aP1_CacheName);
-			return AV9CacheName ;
-		}
-
-		public void executeSubmit( string aP0_CacheKind ,
-		                           out string aP1_CacheName )
-		{
-			gamgetcachename objgamgetcachename;
-			objgamgetcachename = new gamgetcachename();
-			objgamgetcachename.AV8CacheKind = aP0_CacheKind;
-			objgamgetcachename.AV9CacheName = "" ;
-			objgamgetcachename.context.SetSubmitInitialConfig(context);
-			objgamgetcachename.initialize();
-			Submit( executePrivateCatch,objgamgetcachename);
-			aP1_CacheName=this.AV9CacheName;
-		}
-
-		void executePrivateCatch( object stateInfo )
-		{
-			try
-			{
-				((gamgetcachename)stateInfo).executePrivate();
-			}
-			catch ( Exception e )
-			{
-				GXUtil.SaveToEventLog("GeneXus 18 U6 - Trunk", e);
-				throw;
-			}
 		}
 
 		void executePrivate( )
@@ -97,7 +57,6 @@ namespace GeneXus.Security.API
 
 		private string AV8CacheKind ;
 		private string AV9CacheName ;
-		private string aP1_CacheName ;
 	}
 
 }

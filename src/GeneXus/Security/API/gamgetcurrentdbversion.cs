@@ -14,14 +14,6 @@ namespace GeneXus.Security.API
 	/// </summary>
 	public class gamgetcurrentdbversion : GXProcedure
 	{
-		public gamgetcurrentdbversion( )
-		{
-			context = new GxContext();
-			Data.NTier.DataStoreUtil.LoadDataStores( context);
-			IsMain = true;
-			context.SetDefaultTheme("Modern", false);
-		}
-
 		public gamgetcurrentdbversion( IGxContext context )
 		{
 			this.context = context;
@@ -34,36 +26,6 @@ namespace GeneXus.Security.API
 			initialize();
 			executePrivate();
 			aP0_Version=this.AV8Version;
-		}
-
-		public string executeUdp( )
-		{
-			execute(out aP0_Version);
-			return AV8Version ;
-		}
-
-		public void executeSubmit( out string aP0_Version )
-		{
-			gamgetcurrentdbversion objgamgetcurrentdbversion;
-			objgamgetcurrentdbversion = new gamgetcurrentdbversion();
-			objgamgetcurrentdbversion.AV8Version = "" ;
-			objgamgetcurrentdbversion.context.SetSubmitInitialConfig(context);
-			objgamgetcurrentdbversion.initialize();
-			Submit( executePrivateCatch,objgamgetcurrentdbversion);
-			aP0_Version=this.AV8Version;
-		}
-
-		void executePrivateCatch( object stateInfo )
-		{
-			try
-			{
-				((gamgetcurrentdbversion)stateInfo).executePrivate();
-			}
-			catch ( Exception e )
-			{
-				GXUtil.SaveToEventLog("GeneXus 18 U6 - Trunk", e);
-				throw;
-			}
 		}
 
 		void executePrivate( )
@@ -91,7 +53,6 @@ namespace GeneXus.Security.API
 		}
 
 		private string AV8Version ;
-		private string aP0_Version ;
 	}
 
 }

@@ -16,14 +16,6 @@ namespace GeneXus.Security.API
 	/// </summary>
 	public class gamgetfileconnectiongam : GXProcedure
 	{
-		public gamgetfileconnectiongam( )
-		{
-			context = new GxContext();
-			Data.NTier.DataStoreUtil.LoadDataStores( context);
-			IsMain = true;
-			context.SetDefaultTheme("Modern", false);
-		}
-
 		public gamgetfileconnectiongam( IGxContext context )
 		{
 			this.context = context;
@@ -39,39 +31,6 @@ namespace GeneXus.Security.API
 			executePrivate();
 			aP0_GAMGeneralSettingSDT=this.AV8GAMGeneralSettingSDT;
 			aP1_Connections=this.AV9Connections;
-		}
-
-		public GXBaseCollection<SdtConnection> executeUdp( ref SdtGAMGeneralSettingSDT aP0_GAMGeneralSettingSDT )
-		{
-			execute(ref aP0_GAMGeneralSettingSDT, out aP1_Connections);
-			return AV9Connections ;
-		}
-
-		public void executeSubmit( ref SdtGAMGeneralSettingSDT aP0_GAMGeneralSettingSDT ,
-		                           out GXBaseCollection<SdtConnection> aP1_Connections )
-		{
-			gamgetfileconnectiongam objgamgetfileconnectiongam;
-			objgamgetfileconnectiongam = new gamgetfileconnectiongam();
-			objgamgetfileconnectiongam.AV8GAMGeneralSettingSDT = aP0_GAMGeneralSettingSDT;
-			objgamgetfileconnectiongam.AV9Connections = new GXBaseCollection<SdtConnection>( context, "Connection", "") ;
-			objgamgetfileconnectiongam.context.SetSubmitInitialConfig(context);
-			objgamgetfileconnectiongam.initialize();
-			Submit( executePrivateCatch,objgamgetfileconnectiongam);
-			aP0_GAMGeneralSettingSDT=this.AV8GAMGeneralSettingSDT;
-			aP1_Connections=this.AV9Connections;
-		}
-
-		void executePrivateCatch( object stateInfo )
-		{
-			try
-			{
-				((gamgetfileconnectiongam)stateInfo).executePrivate();
-			}
-			catch ( Exception e )
-			{
-				GXUtil.SaveToEventLog("GeneXus 18 U6 - Trunk", e);
-				throw;
-			}
 		}
 
 		void executePrivate( )
@@ -126,7 +85,6 @@ namespace GeneXus.Security.API
 		private GxFileIO AV11File ;
 		private SdtGAMGeneralSettingSDT AV8GAMGeneralSettingSDT ;
 		private GXBaseCollection<SdtConnection> AV9Connections ;
-		private GXBaseCollection<SdtConnection> aP1_Connections ;
 	}
 
 }

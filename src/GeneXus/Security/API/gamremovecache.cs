@@ -15,14 +15,6 @@ namespace GeneXus.Security.API
 	/// </summary>
 	public class gamremovecache : GXProcedure
 	{
-		public gamremovecache( )
-		{
-			context = new GxContext();
-			Data.NTier.DataStoreUtil.LoadDataStores( context);
-			IsMain = true;
-			context.SetDefaultTheme("Modern", false);
-		}
-
 		public gamremovecache( IGxContext context )
 		{
 			this.context = context;
@@ -40,35 +32,6 @@ namespace GeneXus.Security.API
 			this.AV11CacheKey = aP3_CacheKey;
 			initialize();
 			executePrivate();
-		}
-
-		public void executeSubmit( SdtCacheRepository aP0_CacheRepository ,
-		                           string aP1_CacheKind ,
-		                           string aP2_AdditionalName ,
-		                           string aP3_CacheKey )
-		{
-			gamremovecache objgamremovecache;
-			objgamremovecache = new gamremovecache();
-			objgamremovecache.AV8CacheRepository = aP0_CacheRepository;
-			objgamremovecache.AV9CacheKind = aP1_CacheKind;
-			objgamremovecache.AV10AdditionalName = aP2_AdditionalName;
-			objgamremovecache.AV11CacheKey = aP3_CacheKey;
-			objgamremovecache.context.SetSubmitInitialConfig(context);
-			objgamremovecache.initialize();
-			Submit( executePrivateCatch,objgamremovecache);
-		}
-
-		void executePrivateCatch( object stateInfo )
-		{
-			try
-			{
-				((gamremovecache)stateInfo).executePrivate();
-			}
-			catch ( Exception e )
-			{
-				GXUtil.SaveToEventLog("GeneXus 18 U6 - Trunk", e);
-				throw;
-			}
 		}
 
 		void executePrivate( )

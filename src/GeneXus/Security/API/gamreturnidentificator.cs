@@ -17,15 +17,6 @@ namespace GeneXus.Security.API
 	/// </summary>
 	public class gamreturnidentificator : GXProcedure
 	{
-		public gamreturnidentificator( )
-		{
-			context = new GxContext();
-			Data.NTier.DataStoreUtil.LoadDataStores( context);
-			dsGAM = context.GetDataStore("GAM");
-			IsMain = true;
-			context.SetDefaultTheme("Modern", false);
-		}
-
 		public gamreturnidentificator( IGxContext context )
 		{
 			this.context = context;
@@ -46,45 +37,6 @@ namespace GeneXus.Security.API
 			executePrivate();
 			aP2_Now=this.AV10Now;
 			aP3_Id=this.AV11Id;
-		}
-
-		public long executeUdp( int aP0_RepId ,
-		                        string aP1_Entity ,
-		                        ref DateTime aP2_Now )
-		{
-			execute(aP0_RepId, aP1_Entity, ref aP2_Now, out aP3_Id);
-			return AV11Id ;
-		}
-
-		public void executeSubmit( int aP0_RepId ,
-		                           string aP1_Entity ,
-		                           ref DateTime aP2_Now ,
-		                           out long aP3_Id )
-		{
-			gamreturnidentificator objgamreturnidentificator;
-			objgamreturnidentificator = new gamreturnidentificator();
-			objgamreturnidentificator.AV8RepId = aP0_RepId;
-			objgamreturnidentificator.AV9Entity = aP1_Entity;
-			objgamreturnidentificator.AV10Now = aP2_Now;
-			objgamreturnidentificator.AV11Id = 0 ;
-			objgamreturnidentificator.context.SetSubmitInitialConfig(context);
-			objgamreturnidentificator.initialize();
-			Submit( executePrivateCatch,objgamreturnidentificator);
-			aP2_Now=this.AV10Now;
-			aP3_Id=this.AV11Id;
-		}
-
-		void executePrivateCatch( object stateInfo )
-		{
-			try
-			{
-				((gamreturnidentificator)stateInfo).executePrivate();
-			}
-			catch ( Exception e )
-			{
-				GXUtil.SaveToEventLog("GeneXus 18 U6 - Trunk", e);
-				throw;
-			}
 		}
 
 		void executePrivate( )
@@ -151,7 +103,6 @@ namespace GeneXus.Security.API
 		private int A1RepId ;
 		private long AV11Id ;
 		private long A131AppId ;
-		private long aP3_Id ;
 		private string AV9Entity ;
 		private DateTime AV10Now ;
 		private IGxDataStore dsGAM ;
@@ -219,11 +170,6 @@ namespace GeneXus.Security.API
 					stmt.SetParameter(1, (int)parms[0]);
 					return;
 			}
-		}
-
-		public string getDataStoreName( )
-		{
-			return "GAM";
 		}
 
 	}

@@ -48,47 +48,6 @@ namespace GeneXus.Security.API
 			aP4_RepKey=this.AV12RepKey;
 		}
 
-		public string executeUdp( string aP0_VerPrefix ,
-		                          string aP1_RepVer ,
-		                          string aP2_UpgPrefix ,
-		                          string aP3_RepUpg )
-		{
-			execute(aP0_VerPrefix, aP1_RepVer, aP2_UpgPrefix, aP3_RepUpg, out aP4_RepKey);
-			return AV12RepKey ;
-		}
-
-		public void executeSubmit( string aP0_VerPrefix ,
-		                           string aP1_RepVer ,
-		                           string aP2_UpgPrefix ,
-		                           string aP3_RepUpg ,
-		                           out string aP4_RepKey )
-		{
-			gamreturnrepositorykey objgamreturnrepositorykey;
-			objgamreturnrepositorykey = new gamreturnrepositorykey();
-			objgamreturnrepositorykey.AV8VerPrefix = aP0_VerPrefix;
-			objgamreturnrepositorykey.AV9RepVer = aP1_RepVer;
-			objgamreturnrepositorykey.AV10UpgPrefix = aP2_UpgPrefix;
-			objgamreturnrepositorykey.AV11RepUpg = aP3_RepUpg;
-			objgamreturnrepositorykey.AV12RepKey = "" ;
-			objgamreturnrepositorykey.context.SetSubmitInitialConfig(context);
-			objgamreturnrepositorykey.initialize();
-			Submit( executePrivateCatch,objgamreturnrepositorykey);
-			aP4_RepKey=this.AV12RepKey;
-		}
-
-		void executePrivateCatch( object stateInfo )
-		{
-			try
-			{
-				((gamreturnrepositorykey)stateInfo).executePrivate();
-			}
-			catch ( Exception e )
-			{
-				GXUtil.SaveToEventLog("GeneXus 18 U6 - Trunk", e);
-				throw;
-			}
-		}
-
 		void executePrivate( )
 		{
 			AV13Text = StringUtil.Trim( AV8VerPrefix)+StringUtil.Trim( AV9RepVer)+StringUtil.Trim( AV10UpgPrefix)+StringUtil.Trim( AV11RepUpg);
@@ -124,7 +83,6 @@ namespace GeneXus.Security.API
 		private string AV11RepUpg ;
 		private string AV12RepKey ;
 		private string AV13Text ;
-		private string aP4_RepKey ;
 	}
 
 }

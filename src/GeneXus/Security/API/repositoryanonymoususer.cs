@@ -17,15 +17,6 @@ namespace GeneXus.Security.API
 	/// </summary>
 	public class repositoryanonymoususer : GXProcedure
 	{
-		public repositoryanonymoususer( )
-		{
-			context = new GxContext();
-			Data.NTier.DataStoreUtil.LoadDataStores( context);
-			dsGAM = context.GetDataStore("GAM");
-			IsMain = true;
-			context.SetDefaultTheme("Modern", false);
-		}
-
 		public repositoryanonymoususer( IGxContext context )
 		{
 			this.context = context;
@@ -44,42 +35,6 @@ namespace GeneXus.Security.API
 			executePrivate();
 			aP1_AnonymousUserGUID=this.AV9AnonymousUserGUID;
 			aP2_Errors=this.AV10Errors;
-		}
-
-		public GXBaseCollection<SdtErrorSDT> executeUdp( int aP0_RepId ,
-		                                                 out string aP1_AnonymousUserGUID )
-		{
-			execute(aP0_RepId, out aP1_AnonymousUserGUID, out aP2_Errors);
-			return AV10Errors ;
-		}
-
-		public void executeSubmit( int aP0_RepId ,
-		                           out string aP1_AnonymousUserGUID ,
-		                           out GXBaseCollection<SdtErrorSDT> aP2_Errors )
-		{
-			repositoryanonymoususer objrepositoryanonymoususer;
-			objrepositoryanonymoususer = new repositoryanonymoususer();
-			objrepositoryanonymoususer.AV8RepId = aP0_RepId;
-			objrepositoryanonymoususer.AV9AnonymousUserGUID = "" ;
-			objrepositoryanonymoususer.AV10Errors = new GXBaseCollection<SdtErrorSDT>( context, "ErrorSDT", "genexus.security") ;
-			objrepositoryanonymoususer.context.SetSubmitInitialConfig(context);
-			objrepositoryanonymoususer.initialize();
-			Submit( executePrivateCatch,objrepositoryanonymoususer);
-			aP1_AnonymousUserGUID=this.AV9AnonymousUserGUID;
-			aP2_Errors=this.AV10Errors;
-		}
-
-		void executePrivateCatch( object stateInfo )
-		{
-			try
-			{
-				((repositoryanonymoususer)stateInfo).executePrivate();
-			}
-			catch ( Exception e )
-			{
-				GXUtil.SaveToEventLog("GeneXus 18 U6 - Trunk", e);
-				throw;
-			}
 		}
 
 		void executePrivate( )
@@ -217,7 +172,6 @@ namespace GeneXus.Security.API
 		private string[] P00AU2_A202RepDefAutTypeName ;
 		private SdtErrorSDT AV13Error ;
 		private GXBaseCollection<SdtErrorSDT> AV10Errors ;
-		private GXBaseCollection<SdtErrorSDT> aP2_Errors ;
 	}
 
 	/// <summary>
@@ -303,11 +257,6 @@ namespace GeneXus.Security.API
 					stmt.SetParameter(2, (int)parms[1]);
 					return;
 			}
-		}
-
-		public string getDataStoreName( )
-		{
-			return "GAM";
 		}
 
 	}

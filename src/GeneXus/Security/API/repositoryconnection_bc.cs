@@ -209,7 +209,6 @@ namespace GeneXus.Security.API {
       }
 
       private short AnyError ;
-      private int nGXLvl ;
       private string Gx_mode ;
       private int A1RepId ;
       private string A261RepConName ;
@@ -339,11 +338,6 @@ namespace GeneXus.Security.API {
                   stmt.SetParameter(5, (string)parms[4]);
                   return;
          }
-      }
-
-      public override string getDataStoreName( )
-      {
-         return "GAM";
       }
 
    }

@@ -495,11 +495,6 @@ namespace GeneXus.Security.API {
          }
       }
 
-      public override string getDataStoreName( )
-      {
-         return "GAM";
-      }
-
    }
 
 }

@@ -213,7 +213,6 @@ namespace GeneXus.Security.API {
       }
 
       private short AnyError ;
-      private int nGXLvl ;
       private string Gx_mode ;
       private int A1RepId ;
       private long A18RoleMemRoleParent ;
@@ -353,11 +352,6 @@ namespace GeneXus.Security.API {
                   stmt.SetParameter(3, (long)parms[2]);
                   return;
          }
-      }
-
-      public override string getDataStoreName( )
-      {
-         return "GAM";
       }
 
    }

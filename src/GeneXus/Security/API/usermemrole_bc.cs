@@ -231,7 +231,6 @@ namespace GeneXus.Security.API {
       }
 
       private short AnyError ;
-      private int nGXLvl ;
       private string Gx_mode ;
       private string A286UserGUID ;
       private int A1RepId ;
@@ -391,11 +390,6 @@ namespace GeneXus.Security.API {
                   stmt.SetParameter(4, (long)parms[3]);
                   return;
          }
-      }
-
-      public override string getDataStoreName( )
-      {
-         return "GAM";
       }
 
    }

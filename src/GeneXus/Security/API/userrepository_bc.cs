@@ -255,7 +255,6 @@ namespace GeneXus.Security.API {
       }
 
       private short AnyError ;
-      private int nGXLvl ;
       private string Gx_mode ;
       private string A286UserGUID ;
       private int A1RepId ;
@@ -454,11 +453,6 @@ namespace GeneXus.Security.API {
                   stmt.SetParameter(6, (int)parms[7]);
                   return;
          }
-      }
-
-      public override string getDataStoreName( )
-      {
-         return "GAM";
       }
 
    }

@@ -11,22 +11,10 @@ namespace Jalnora.Security.API
    /// </summary>
    public class dp_idmapgetnewvalue : GXProcedure
    {
-      public dp_idmapgetnewvalue( )
-      {
-         context = new GxContext( ) ;
-         DataStoreUtil.LoadDataStores( context);
-         IsMain = true ;
-         context.SetDefaultTheme("Modern");
-      }
-
       public dp_idmapgetnewvalue( IGxContext context )
       {
          this.context = context;
          IsMain = false;
-      }
-
-      public void release( )
-      {
       }
 
       public void execute( GXBaseCollection<SdtDP_IdMap_Map> aP0_Map ,
@@ -39,18 +27,6 @@ namespace Jalnora.Security.API
          initialize();
          executePrivate();
          aP2_NewValue=this.AV10NewValue;
-      }
-
-      public long executeUdp( GXBaseCollection<SdtDP_IdMap_Map> aP0_Map ,
-                              long aP1_OriginalValue )
-      {
-         this.AV8Map = aP0_Map;
-         this.AV9OriginalValue = aP1_OriginalValue;
-         this.AV10NewValue = 0 ;
-         initialize();
-         executePrivate();
-         aP2_NewValue=this.AV10NewValue;
-         return AV10NewValue ;
       }
 
       private void executePrivate( )
@@ -94,7 +70,6 @@ namespace Jalnora.Security.API
       private int AV12GXV1 ;
       private long AV9OriginalValue ;
       private long AV10NewValue ;
-      private long aP2_NewValue ;
       private GXBaseCollection<SdtDP_IdMap_Map> AV8Map ;
       private SdtDP_IdMap_Map AV11Map_Item ;
    }

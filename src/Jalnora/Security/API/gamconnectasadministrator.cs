@@ -35,10 +35,6 @@ namespace Jalnora.Security.API
          dsDefault = context.GetDataStore("Default");
       }
 
-      public void release( )
-      {
-      }
-
       public void execute( string aP0_UserName ,
                            string aP1_UserPassword ,
                            out bool aP2_isOK ,
@@ -52,21 +48,6 @@ namespace Jalnora.Security.API
          executePrivate();
          aP2_isOK=this.AV10isOK;
          aP3_Errors=this.AV11Errors;
-      }
-
-      public GXBaseCollection<SdtErrorSDT> executeUdp( string aP0_UserName ,
-                                                       string aP1_UserPassword ,
-                                                       out bool aP2_isOK )
-      {
-         this.AV8UserName = aP0_UserName;
-         this.AV9UserPassword = aP1_UserPassword;
-         this.AV10isOK = false ;
-         this.AV11Errors = new GXBaseCollection<SdtErrorSDT>( context, "ErrorSDT", "jalnora.security") ;
-         initialize();
-         executePrivate();
-         aP2_isOK=this.AV10isOK;
-         aP3_Errors=this.AV11Errors;
-         return AV11Errors ;
       }
 
       private void executePrivate( )
@@ -245,7 +226,6 @@ namespace Jalnora.Security.API
       private string[] P00EA3_A286UserGUID ;
       private string[] P00EA3_A287UserPwd ;
       private bool[] P00EA3_n287UserPwd ;
-      private GXBaseCollection<SdtErrorSDT> aP3_Errors ;
       private GXBaseCollection<SdtErrorSDT> AV11Errors ;
       private SdtErrorSDT AV15ErrorSDT ;
    }
@@ -322,11 +302,6 @@ namespace Jalnora.Security.API
                   stmt.SetParameter(3, (string)parms[2]);
                   return;
          }
-      }
-
-      public string getDataStoreName( )
-      {
-         return "GAM";
       }
 
    }

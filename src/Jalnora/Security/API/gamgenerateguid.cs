@@ -11,22 +11,10 @@ namespace Jalnora.Security.API
    /// </summary>
    public class gamgenerateguid : GXProcedure
    {
-      public gamgenerateguid( )
-      {
-         context = new GxContext( ) ;
-         DataStoreUtil.LoadDataStores( context);
-         IsMain = true ;
-         context.SetDefaultTheme("Modern");
-      }
-
       public gamgenerateguid( IGxContext context )
       {
          this.context = context;
          IsMain = false;
-      }
-
-      public void release( )
-      {
       }
 
       public void execute( out string aP0_GUID )
@@ -35,15 +23,6 @@ namespace Jalnora.Security.API
          initialize();
          executePrivate();
          aP0_GUID=this.AV8GUID;
-      }
-
-      public string executeUdp( )
-      {
-         this.AV8GUID = "" ;
-         initialize();
-         executePrivate();
-         aP0_GUID=this.AV8GUID;
-         return AV8GUID ;
       }
 
       private void executePrivate( )
@@ -74,7 +53,6 @@ namespace Jalnora.Security.API
       }
 
       private string AV8GUID ;
-      private string aP0_GUID ;
    }
 
 }

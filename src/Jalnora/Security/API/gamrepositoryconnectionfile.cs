@@ -15,26 +15,12 @@ namespace Jalnora.Security.API
    /// </summary>
    public class gamrepositoryconnectionfile : GXProcedure
    {
-      public gamrepositoryconnectionfile( )
-      {
-         context = new GxContext( ) ;
-         DataStoreUtil.LoadDataStores( context);
-         dsGAM = context.GetDataStore("GAM");
-         dsDefault = context.GetDataStore("Default");
-         IsMain = true ;
-         context.SetDefaultTheme("Modern");
-      }
-
       public gamrepositoryconnectionfile( IGxContext context )
       {
          this.context = context;
          IsMain = false;
          dsGAM = context.GetDataStore("GAM");
          dsDefault = context.GetDataStore("Default");
-      }
-
-      public void release( )
-      {
       }
 
       public void execute( string aP0_RepGUID ,
@@ -53,24 +39,6 @@ namespace Jalnora.Security.API
          aP2_ConnectionGamText=this.AV10ConnectionGamText;
          aP3_isOK=this.AV11isOK;
          aP4_Errors=this.AV12Errors;
-      }
-
-      public GXBaseCollection<SdtErrorSDT> executeUdp( string aP0_RepGUID ,
-                                                       string aP1_RepConName ,
-                                                       out string aP2_ConnectionGamText ,
-                                                       out bool aP3_isOK )
-      {
-         this.AV8RepGUID = aP0_RepGUID;
-         this.AV9RepConName = aP1_RepConName;
-         this.AV10ConnectionGamText = "" ;
-         this.AV11isOK = false ;
-         this.AV12Errors = new GXBaseCollection<SdtErrorSDT>( context, "ErrorSDT", "jalnora.security") ;
-         initialize();
-         executePrivate();
-         aP2_ConnectionGamText=this.AV10ConnectionGamText;
-         aP3_isOK=this.AV11isOK;
-         aP4_Errors=this.AV12Errors;
-         return AV12Errors ;
       }
 
       private void executePrivate( )
@@ -203,7 +171,6 @@ namespace Jalnora.Security.API
       private bool[] P00EB3_n307RepConUser ;
       private string[] P00EB3_A290RepConPwd ;
       private bool[] P00EB3_n290RepConPwd ;
-      private GXBaseCollection<SdtErrorSDT> aP4_Errors ;
       private GXBaseCollection<SdtErrorSDT> AV12Errors ;
       private GXBaseCollection<SdtConnection> AV13ConnectionCollection ;
       private SdtConnection AV14Connection ;
@@ -277,11 +244,6 @@ namespace Jalnora.Security.API
                   stmt.SetParameter(2, (string)parms[1]);
                   return;
          }
-      }
-
-      public string getDataStoreName( )
-      {
-         return "GAM";
       }
 
    }

@@ -634,15 +634,6 @@ namespace Jalnora.Security.API
 			}
 		}
 
-		/// <summary>
-		/// Name of the data store that these cursors run against. It must match the connection the
-		/// calling procedure uses.
-		/// </summary>
-		public string getDataStoreName( )
-		{
-			return "GAM";
-		}
-
 	}
 
 }

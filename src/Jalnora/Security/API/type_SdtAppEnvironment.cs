@@ -9,10 +9,6 @@ namespace Jalnora.Security.API {
    /// </summary>
    public class SdtAppEnvironment : GxSilentTrnSdt
    {
-      public SdtAppEnvironment( ) : base( null , "GeneXus.Security.API.appenvironment_bc")
-      {
-      }
-
       public SdtAppEnvironment( IGxContext context ) : base( context , "GeneXus.Security.API.appenvironment_bc")
       {
       }

@@ -9,10 +9,6 @@ namespace Jalnora.Security.API {
    /// </summary>
    public class SdtAppMenu : GxSilentTrnSdt
    {
-      public SdtAppMenu( ) : base( null , "GeneXus.Security.API.appmenu_bc")
-      {
-      }
-
       public SdtAppMenu( IGxContext context ) : base( context , "GeneXus.Security.API.appmenu_bc")
       {
       }

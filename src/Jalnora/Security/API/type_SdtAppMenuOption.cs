@@ -9,10 +9,6 @@ namespace Jalnora.Security.API {
    /// </summary>
    public class SdtAppMenuOption : GxSilentTrnSdt
    {
-      public SdtAppMenuOption( ) : base( null , "GeneXus.Security.API.appmenuoption_bc")
-      {
-      }
-
       public SdtAppMenuOption( IGxContext context ) : base( context , "GeneXus.Security.API.appmenuoption_bc")
       {
       }

@@ -10,10 +10,6 @@ namespace Jalnora.Security.API {
    /// </summary>
    public class SdtAppPermission : GxSilentTrnSdt
    {
-      public SdtAppPermission( ) : base( null , "GeneXus.Security.API.apppermission_bc")
-      {
-      }
-
       public SdtAppPermission( IGxContext context ) : base( context , "GeneXus.Security.API.apppermission_bc")
       {
       }

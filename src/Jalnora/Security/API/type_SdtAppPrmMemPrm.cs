@@ -10,10 +10,6 @@ namespace Jalnora.Security.API {
    /// </summary>
    public class SdtAppPrmMemPrm : GxSilentTrnSdt
    {
-      public SdtAppPrmMemPrm( ) : base( null , "GeneXus.Security.API.appprmmemprm_bc")
-      {
-      }
-
       public SdtAppPrmMemPrm( IGxContext context ) : base( context , "GeneXus.Security.API.appprmmemprm_bc")
       {
       }

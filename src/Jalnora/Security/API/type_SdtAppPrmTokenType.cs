@@ -10,10 +10,6 @@ namespace Jalnora.Security.API {
    /// </summary>
    public class SdtAppPrmTokenType : GxSilentTrnSdt
    {
-      public SdtAppPrmTokenType( ) : base( null , "GeneXus.Security.API.appprmtokentype_bc")
-      {
-      }
-
       public SdtAppPrmTokenType( IGxContext context ) : base( context , "GeneXus.Security.API.appprmtokentype_bc")
       {
       }

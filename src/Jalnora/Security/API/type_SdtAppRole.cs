@@ -10,10 +10,6 @@ namespace Jalnora.Security.API {
    /// </summary>
    public class SdtAppRole : GxSilentTrnSdt
    {
-      public SdtAppRole( ) : base( null , "GeneXus.Security.API.approle_bc")
-      {
-      }
-
       public SdtAppRole( IGxContext context ) : base( context , "GeneXus.Security.API.approle_bc")
       {
       }

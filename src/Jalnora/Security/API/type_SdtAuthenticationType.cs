@@ -11,10 +11,6 @@ namespace Jalnora.Security.API {
    /// </summary>
    public class SdtAuthenticationType : GxSilentTrnSdt
    {
-      public SdtAuthenticationType( ) : base( null , "GeneXus.Security.API.authenticationtype_bc")
-      {
-      }
-
       public SdtAuthenticationType( IGxContext context ) : base( context , "GeneXus.Security.API.authenticationtype_bc")
       {
       }

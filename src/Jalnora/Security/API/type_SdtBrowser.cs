@@ -9,20 +9,8 @@ namespace Jalnora.Security.API {
    /// </summary>
    public class SdtBrowser : GxSilentTrnSdt
    {
-      public SdtBrowser( ) : base( null , "GeneXus.Security.API.browser_bc")
-      {
-      }
-
       public SdtBrowser( IGxContext context ) : base( context , "GeneXus.Security.API.browser_bc")
       {
-      }
-
-      /// <summary>
-      /// Reads browser BrwId into this Sdt.
-      /// </summary>
-      public void Load( short AV85BrwId )
-      {
-         LoadKey(new Object[] {(short)AV85BrwId});
       }
 
       [DataMember(Name = "BrwId")]

@@ -9,10 +9,6 @@ namespace Jalnora.Security.API {
    /// </summary>
    public class SdtCountry : GxSilentTrnSdt
    {
-      public SdtCountry( ) : base( null , "GeneXus.Security.API.country_bc")
-      {
-      }
-
       public SdtCountry( IGxContext context ) : base( context , "GeneXus.Security.API.country_bc")
       {
       }

@@ -9,10 +9,6 @@ namespace Jalnora.Security.API {
    /// </summary>
    public class SdtDP_AppsToImportSDT : GxUserType
    {
-      public SdtDP_AppsToImportSDT( )
-      {
-      }
-
       public SdtDP_AppsToImportSDT( IGxContext context )
       {
          this.context = context;

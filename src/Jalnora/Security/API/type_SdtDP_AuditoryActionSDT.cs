@@ -9,10 +9,6 @@ namespace Jalnora.Security.API {
    /// </summary>
    public class SdtDP_AuditoryActionSDT : GxUserType
    {
-      public SdtDP_AuditoryActionSDT( )
-      {
-      }
-
       public SdtDP_AuditoryActionSDT( IGxContext context )
       {
          this.context = context;

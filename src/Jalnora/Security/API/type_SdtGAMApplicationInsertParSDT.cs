@@ -10,10 +10,6 @@ namespace Jalnora.Security.API {
    /// </summary>
    public class SdtGAMApplicationInsertParSDT : GxUserType
    {
-      public SdtGAMApplicationInsertParSDT( )
-      {
-      }
-
       public SdtGAMApplicationInsertParSDT( IGxContext context )
       {
          this.context = context;

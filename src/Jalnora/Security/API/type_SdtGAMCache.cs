@@ -9,10 +9,6 @@ namespace Jalnora.Security.API {
    /// </summary>
    public class SdtGAMCache
    {
-      public SdtGAMCache( )
-      {
-      }
-
       public SdtGAMCache( IGxContext context )
       {
          this.context = context;

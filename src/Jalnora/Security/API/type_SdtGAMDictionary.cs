@@ -12,10 +12,6 @@ namespace Jalnora.Security.API {
    /// </summary>
    public class SdtGAMDictionary
    {
-      public SdtGAMDictionary( )
-      {
-      }
-
       public SdtGAMDictionary( IGxContext context )
       {
          this.context = context;

@@ -9,10 +9,6 @@ namespace Jalnora.Security.API {
    /// </summary>
    public class SdtGAMGeneralSettingSDT : GxUserType
    {
-      public SdtGAMGeneralSettingSDT( )
-      {
-      }
-
       public SdtGAMGeneralSettingSDT( IGxContext context )
       {
          this.context = context;

@@ -9,20 +9,8 @@ namespace Jalnora.Security.API {
    /// </summary>
    public class SdtOperatingSystem : GxSilentTrnSdt
    {
-      public SdtOperatingSystem( ) : base( null , "GeneXus.Security.API.operatingsystem_bc")
-      {
-      }
-
       public SdtOperatingSystem( IGxContext context ) : base( context , "GeneXus.Security.API.operatingsystem_bc")
       {
-      }
-
-      /// <summary>
-      /// Reads operating system OpeSysId into this Sdt.
-      /// </summary>
-      public void Load( short AV86OpeSysId )
-      {
-         LoadKey(new Object[] {(short)AV86OpeSysId});
       }
 
       [DataMember(Name = "OpeSysId")]

@@ -10,10 +10,6 @@ namespace Jalnora.Security.API {
    /// </summary>
    public class SdtRepository : GxSilentTrnSdt
    {
-      public SdtRepository( ) : base( null , "GeneXus.Security.API.repository_bc")
-      {
-      }
-
       public SdtRepository( IGxContext context ) : base( context , "GeneXus.Security.API.repository_bc")
       {
       }

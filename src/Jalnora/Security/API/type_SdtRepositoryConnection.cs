@@ -11,10 +11,6 @@ namespace Jalnora.Security.API {
    /// </summary>
    public class SdtRepositoryConnection : GxSilentTrnSdt
    {
-      public SdtRepositoryConnection( ) : base( null , "GeneXus.Security.API.repositoryconnection_bc")
-      {
-      }
-
       public SdtRepositoryConnection( IGxContext context ) : base( context , "GeneXus.Security.API.repositoryconnection_bc")
       {
       }

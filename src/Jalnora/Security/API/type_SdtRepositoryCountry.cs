@@ -10,10 +10,6 @@ namespace Jalnora.Security.API {
    /// </summary>
    public class SdtRepositoryCountry : GxSilentTrnSdt
    {
-      public SdtRepositoryCountry( ) : base( null , "GeneXus.Security.API.repositorycountry_bc")
-      {
-      }
-
       public SdtRepositoryCountry( IGxContext context ) : base( context , "GeneXus.Security.API.repositorycountry_bc")
       {
       }

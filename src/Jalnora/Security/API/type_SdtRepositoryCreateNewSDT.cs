@@ -10,10 +10,6 @@ namespace Jalnora.Security.API {
    /// </summary>
    public class SdtRepositoryCreateNewSDT : GxUserType
    {
-      public SdtRepositoryCreateNewSDT( )
-      {
-      }
-
       public SdtRepositoryCreateNewSDT( IGxContext context )
       {
          this.context = context;

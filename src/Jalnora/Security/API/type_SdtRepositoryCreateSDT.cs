@@ -12,10 +12,6 @@ namespace Jalnora.Security.API {
    /// </summary>
    public class SdtRepositoryCreateSDT : GxUserType
    {
-      public SdtRepositoryCreateSDT( )
-      {
-      }
-
       public SdtRepositoryCreateSDT( IGxContext context )
       {
          this.context = context;

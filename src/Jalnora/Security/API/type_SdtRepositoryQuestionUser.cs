@@ -10,10 +10,6 @@ namespace Jalnora.Security.API {
    /// </summary>
    public class SdtRepositoryQuestionUser : GxSilentTrnSdt
    {
-      public SdtRepositoryQuestionUser( ) : base( null , "GeneXus.Security.API.repositoryquestionuser_bc")
-      {
-      }
-
       public SdtRepositoryQuestionUser( IGxContext context ) : base( context , "GeneXus.Security.API.repositoryquestionuser_bc")
       {
       }

@@ -10,10 +10,6 @@ namespace Jalnora.Security.API {
    /// </summary>
    public class SdtRole : GxSilentTrnSdt
    {
-      public SdtRole( ) : base( null , "GeneXus.Security.API.role_bc")
-      {
-      }
-
       public SdtRole( IGxContext context ) : base( context , "GeneXus.Security.API.role_bc")
       {
       }

@@ -10,10 +10,6 @@ namespace Jalnora.Security.API {
    /// </summary>
    public class SdtRoleAppPrm : GxSilentTrnSdt
    {
-      public SdtRoleAppPrm( ) : base( null , "GeneXus.Security.API.roleappprm_bc")
-      {
-      }
-
       public SdtRoleAppPrm( IGxContext context ) : base( context , "GeneXus.Security.API.roleappprm_bc")
       {
       }

@@ -10,10 +10,6 @@ namespace Jalnora.Security.API {
    /// </summary>
    public class SdtRoleMemRole : GxSilentTrnSdt
    {
-      public SdtRoleMemRole( ) : base( null , "GeneXus.Security.API.rolememrole_bc")
-      {
-      }
-
       public SdtRoleMemRole( IGxContext context ) : base( context , "GeneXus.Security.API.rolememrole_bc")
       {
       }

@@ -10,10 +10,6 @@ namespace Jalnora.Security.API {
    /// </summary>
    public class SdtSecurityPolicy : GxSilentTrnSdt
    {
-      public SdtSecurityPolicy( ) : base( null , "GeneXus.Security.API.securitypolicy_bc")
-      {
-      }
-
       public SdtSecurityPolicy( IGxContext context ) : base( context , "GeneXus.Security.API.securitypolicy_bc")
       {
       }

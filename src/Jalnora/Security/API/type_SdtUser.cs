@@ -11,10 +11,6 @@ namespace Jalnora.Security.API {
    /// </summary>
    public class SdtUser : GxSilentTrnSdt
    {
-      public SdtUser( ) : base( null , "GeneXus.Security.API.user_bc")
-      {
-      }
-
       public SdtUser( IGxContext context ) : base( context , "GeneXus.Security.API.user_bc")
       {
       }

@@ -9,10 +9,6 @@ namespace Jalnora.Security.API {
    /// </summary>
    public class SdtUserAppPrm : GxSilentTrnSdt
    {
-      public SdtUserAppPrm( ) : base( null , "GeneXus.Security.API.userappprm_bc")
-      {
-      }
-
       public SdtUserAppPrm( IGxContext context ) : base( context , "GeneXus.Security.API.userappprm_bc")
       {
       }

@@ -10,10 +10,6 @@ namespace Jalnora.Security.API {
    /// </summary>
    public class SdtUserMemAppRole : GxSilentTrnSdt
    {
-      public SdtUserMemAppRole( ) : base( null , "GeneXus.Security.API.usermemapprole_bc")
-      {
-      }
-
       public SdtUserMemAppRole( IGxContext context ) : base( context , "GeneXus.Security.API.usermemapprole_bc")
       {
       }

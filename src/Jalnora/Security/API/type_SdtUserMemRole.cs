@@ -10,10 +10,6 @@ namespace Jalnora.Security.API {
    /// </summary>
    public class SdtUserMemRole : GxSilentTrnSdt
    {
-      public SdtUserMemRole( ) : base( null , "GeneXus.Security.API.usermemrole_bc")
-      {
-      }
-
       public SdtUserMemRole( IGxContext context ) : base( context , "GeneXus.Security.API.usermemrole_bc")
       {
       }

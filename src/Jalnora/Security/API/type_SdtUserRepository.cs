@@ -10,10 +10,6 @@ namespace Jalnora.Security.API {
    /// </summary>
    public class SdtUserRepository : GxSilentTrnSdt
    {
-      public SdtUserRepository( ) : base( null , "GeneXus.Security.API.userrepository_bc")
-      {
-      }
-
       public SdtUserRepository( IGxContext context ) : base( context , "GeneXus.Security.API.userrepository_bc")
       {
       }
