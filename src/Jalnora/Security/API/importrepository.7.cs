@@ -71,36 +71,40 @@ namespace Jalnora.Security.API
             else
             {
                AV99RepGUID = AV138UsedRepositoryGUID;
-               AV433GXLvl1 = 0;
-               /* Using cursor P00DJ3 */
-               pr_default.execute(1, new Object[] {AV99RepGUID});
-               while ( (pr_default.getStatus(1) != 101) )
-               {
-                  A285RepGUID = P00DJ3_A285RepGUID[0];
-                  A1RepId = P00DJ3_A1RepId[0];
-                  A200RepVer = P00DJ3_A200RepVer[0];
-                  A201RepUpg = P00DJ3_A201RepUpg[0];
-                  A908RepAllowOauthAccess = P00DJ3_A908RepAllowOauthAccess[0];
-                  A993RepUserIdentification = P00DJ3_A993RepUserIdentification[0];
-                  A738RepUserEmailUnique = P00DJ3_A738RepUserEmailUnique[0];
-                  AV433GXLvl1 = 1;
-                  AV100RepId = A1RepId;
-                  AV214CacheRepository.gxTpr_Id = A1RepId;
-                  AV214CacheRepository.gxTpr_Guid = StringUtil.Trim( A285RepGUID);
-                  AV214CacheRepository.gxTpr_Allowoauthaccess = A908RepAllowOauthAccess;
-                  AV214CacheRepository.gxTpr_Useridentification = A993RepUserIdentification;
-                  AV214CacheRepository.gxTpr_Useremailisunique = A738RepUserEmailUnique;
-                  if (true) break;
-               }
-               pr_default.close(1);
-               if ( AV433GXLvl1 == 0 )
-               {
-                  AV54Error = true;
-                  AV61GAMErrorMessages = 2;
-                  AV55ErrorMsg = gxdomaingamerrormessages.getDescription(context,(long)(AV61GAMErrorMessages));
-                  S291 ();
-                  if (returnInSub) return;
-               }
+            }
+         }
+         if ( ! AV54Error )
+         {
+            /* The target repository's row, a new one's too */
+            AV433GXLvl1 = 0;
+            /* Using cursor P00DJ3 */
+            pr_default.execute(1, new Object[] {AV99RepGUID});
+            while ( (pr_default.getStatus(1) != 101) )
+            {
+               A285RepGUID = P00DJ3_A285RepGUID[0];
+               A1RepId = P00DJ3_A1RepId[0];
+               A200RepVer = P00DJ3_A200RepVer[0];
+               A201RepUpg = P00DJ3_A201RepUpg[0];
+               A908RepAllowOauthAccess = P00DJ3_A908RepAllowOauthAccess[0];
+               A993RepUserIdentification = P00DJ3_A993RepUserIdentification[0];
+               A738RepUserEmailUnique = P00DJ3_A738RepUserEmailUnique[0];
+               AV433GXLvl1 = 1;
+               AV100RepId = A1RepId;
+               AV214CacheRepository.gxTpr_Id = A1RepId;
+               AV214CacheRepository.gxTpr_Guid = StringUtil.Trim( A285RepGUID);
+               AV214CacheRepository.gxTpr_Allowoauthaccess = A908RepAllowOauthAccess;
+               AV214CacheRepository.gxTpr_Useridentification = A993RepUserIdentification;
+               AV214CacheRepository.gxTpr_Useremailisunique = A738RepUserEmailUnique;
+               if (true) break;
+            }
+            pr_default.close(1);
+            if ( AV433GXLvl1 == 0 )
+            {
+               AV54Error = true;
+               AV61GAMErrorMessages = 2;
+               AV55ErrorMsg = gxdomaingamerrormessages.getDescription(context,(long)(AV61GAMErrorMessages));
+               S291 ();
+               if (returnInSub) return;
             }
          }
          if ( ! AV54Error )
@@ -206,28 +210,8 @@ namespace Jalnora.Security.API
          }
          else
          {
-            // The new repository is the target, read back as an existing one is.
-            AV100RepId = AV112RepositoryNew.gxTpr_Id;
+            // The new repository is the target; executePrivate reads it back as it does an existing one.
             AV99RepGUID = StringUtil.Trim( AV112RepositoryNew.gxTpr_Guid);
-            /* Using cursor P00DJ3 */
-            pr_default.execute(1, new Object[] {AV99RepGUID});
-            while ( (pr_default.getStatus(1) != 101) )
-            {
-               A285RepGUID = P00DJ3_A285RepGUID[0];
-               A1RepId = P00DJ3_A1RepId[0];
-               A200RepVer = P00DJ3_A200RepVer[0];
-               A201RepUpg = P00DJ3_A201RepUpg[0];
-               A908RepAllowOauthAccess = P00DJ3_A908RepAllowOauthAccess[0];
-               A993RepUserIdentification = P00DJ3_A993RepUserIdentification[0];
-               A738RepUserEmailUnique = P00DJ3_A738RepUserEmailUnique[0];
-               AV214CacheRepository.gxTpr_Id = A1RepId;
-               AV214CacheRepository.gxTpr_Guid = StringUtil.Trim( A285RepGUID);
-               AV214CacheRepository.gxTpr_Allowoauthaccess = A908RepAllowOauthAccess;
-               AV214CacheRepository.gxTpr_Useridentification = A993RepUserIdentification;
-               AV214CacheRepository.gxTpr_Useremailisunique = A738RepUserEmailUnique;
-               if (true) break;
-            }
-            pr_default.close(1);
             // Its connection, as the REPOSITORYCONNECTION row stores it (the password encrypted
             // with the repository key), is the one the connection file is written for.
             AV436Connection = new SdtConnection(context);
