@@ -450,12 +450,8 @@ namespace GeneXus.Data.NTier.ADO
 {
    public class CursorDef
    {
-      public CursorDef( string name , string sql , bool a3 , int errorMask , bool a5 , IDataStoreHelper parent , Object[] parmDefs , int fetchSize , int cacheFrequency , bool a10 , bool a11 )
+      public CursorDef( string name , string sql , bool a3 , int errorMask , bool a5 , IDataStoreHelper parent , Object[] parmDefs , int fetchSize , int cacheFrequency , bool a10 , bool a11 ) : this(name, sql, errorMask, parmDefs)
       {
-         Name = name;
-         Sql = sql;
-         ParmDefs = parmDefs ?? new Object[0];
-         IsSelect = sql.TrimStart().StartsWith("SELECT", StringComparison.OrdinalIgnoreCase);
       }
 
       public CursorDef( string name , string sql , int errorMask , Object[] parmDefs )

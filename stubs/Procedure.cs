@@ -56,7 +56,7 @@ namespace GeneXus.Procedure
 
       protected void SubmitImpl( )
       {
-         ThreadPool.QueueUserWorkItem(PropagateCulture(new WaitCallback(state => ExecutePrivate())), null);
+         Submit(state => ExecutePrivate(), null);
       }
 
       static SymmetricAlgorithm Cipher( string key )
