@@ -39,7 +39,7 @@ namespace Security.Tests
 
       static long Count( string table )
       {
-         return Convert.ToInt64(Database.Scalar("SELECT COUNT(*) FROM \"" + table + "\""));
+         return Database.Count("SELECT COUNT(*) FROM \"" + table + "\"");
       }
 
       [Fact]

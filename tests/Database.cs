@@ -22,14 +22,7 @@ namespace Security.Tests
          Execute("DROP SCHEMA public CASCADE; CREATE SCHEMA public;" + File.ReadAllText(Path.Combine(Dir, "schema.sql")));
       }
 
-      public static void Execute( string sql )
-      {
-         using ( NpgsqlConnection c = new NpgsqlConnection(Config.GetValue("Connection")) )
-         {
-            c.Open();
-            new NpgsqlCommand(sql, c).ExecuteNonQuery();
-         }
-      }
+      public static void Execute( string sql ) => Scalar(sql);
 
       public static object Scalar( string sql )
       {
@@ -39,5 +32,9 @@ namespace Security.Tests
             return new NpgsqlCommand(sql, c).ExecuteScalar();
          }
       }
+
+      public static long Count( string sql ) => Convert.ToInt64(Scalar(sql));
+
+      public static string Text( string sql ) => Convert.ToString(Scalar(sql));
    }
 }

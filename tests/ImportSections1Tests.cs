@@ -3,6 +3,7 @@ using System.IO;
 using GeneXus.Procedure;
 using GeneXus.Security.API;
 using Xunit;
+using static Security.Tests.Database;
 
 namespace Security.Tests
 {
@@ -30,10 +31,6 @@ namespace Security.Tests
          }
          return name;
       }
-
-      static long Count( string sql ) => Convert.ToInt64(Database.Scalar(sql));
-
-      static string Text( string sql ) => Convert.ToString(Database.Scalar(sql));
 
       /// <summary>Decrypt64 of the procedure base class.</summary>
       class Secrets : GXProcedure

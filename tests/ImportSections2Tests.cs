@@ -1,6 +1,6 @@
 using System;
-using System.IO;
 using Xunit;
+using static Security.Tests.Database;
 
 namespace Security.Tests
 {
@@ -12,25 +12,11 @@ namespace Security.Tests
       const string ExportedJdoe = "4a0c6d2e-0000-4000-8000-0000000000b2";
       const string Smith = "5b0e7c1a-2f4d-4a8e-9c3b-6d1f0a2e4b71";
 
-      /// <summary>A copy of the test package under data/NAME, with the given files (name, then lines) in place of its own.</summary>
-      static string Package( string name , params string[] fileAndLines )
-      {
-         string dir = Path.Combine(Database.Dir, "data", name);
-         Directory.CreateDirectory(dir);
-         foreach ( string f in Directory.GetFiles(Path.Combine(Database.Dir, "data", "package")) )
-            File.Copy(f, Path.Combine(dir, Path.GetFileName(f)), true);
-         for ( int i = 0 ; i < fileAndLines.Length ; i += 2 )
-            File.WriteAllText(Path.Combine(dir, fileAndLines[i]), fileAndLines[i + 1]);
-         return name;
-      }
-
       /// <summary>User jdoe of the master repository's namespace, already in the database.</summary>
       static void ExistingUser( )
       {
          Database.Execute("INSERT INTO \"USER\" (\"USERGUID\", \"USERNAMESPACE\", \"USERNAME\", \"USERAUTTYPENAME\", \"USEREMAIL\", \"USERFIRSTNAME\", \"USERLASTNAME\") VALUES ('" + Existing + "', 'master', 'jdoe', 'local', 'jdoe@example.com', 'Jane', 'Doe')");
       }
-
-      static string Text( string sql ) => Convert.ToString(Database.Scalar(sql));
 
       [Fact]
       public void UsersAndMembershipsAreImportedThroughTheMaps( )
@@ -40,7 +26,7 @@ namespace Security.Tests
          // The exported role 20 and policy 3 are role 5 and policy 2 of the target repository; role 9 is its administrator role.
          Database.Execute("INSERT INTO \"ROLE\" (\"REPID\", \"ROLEID\", \"ROLEGUID\", \"ROLENAME\", \"ROLEDSC\") VALUES (1, 5, 'c9d2e1f0-0000-4000-8000-000000000005', 'Auditor', 'Auditor')");
          Database.Execute("INSERT INTO \"SECURITYPOLICY\" (\"REPID\", \"SECPOLID\", \"SECPOLGUID\", \"SECPOLNAME\") VALUES (1, 2, 'a1b2c3d4-0000-4000-8000-000000000002', 'Strict')");
-         string package = Package("sections2",
+         string package = Program.Copy("sections2",
             "Roles.json", "{\"RepId\":7,\"RoleId\":20,\"RoleGUID\":\"c9d2e1f0-0000-4000-8000-000000000005\",\"RoleName\":\"Auditor\",\"RoleDsc\":\"Auditor\"}\n"
                         + "{\"RepId\":7,\"RoleId\":9,\"RoleGUID\":\"6a2ca8f0-cefb-4cfb-8a76-ecf363bc3846\",\"RoleName\":\"Administrator\",\"RoleDsc\":\"Administrator\"}\n",
             "SecurityPolicies.json", "{\"RepId\":7,\"SecPolId\":3,\"SecPolGUID\":\"a1b2c3d4-0000-4000-8000-000000000002\",\"SecPolName\":\"Strict\"}\n",
@@ -57,8 +43,8 @@ namespace Security.Tests
          Assert.Equal("ann", Text("SELECT \"USERNAME\" FROM \"USER\" WHERE \"USERGUID\" = '" + Ann + "'"));
          Assert.Equal("Department=Sales,Skills=", Text("SELECT string_agg(\"USERATTID\" || '=' || \"USERATTVAL\", ',' ORDER BY \"USERATTID\") FROM \"USERATT\" WHERE \"USERGUID\" = '" + Ann + "'"));
          Assert.Equal("1=SQL,2=C#", Text("SELECT string_agg(\"USERATTMVID\" || '=' || \"USERATTMVVAL\", ',' ORDER BY \"USERATTMVID\") FROM \"USERATTMULTIVALUE\" WHERE \"USERGUID\" = '" + Ann + "'"));
-         Assert.Equal(1L, Convert.ToInt64(Database.Scalar("SELECT COUNT(*) FROM \"USER\" WHERE \"USERNAME\" = 'jdoe'")));
-         Assert.Equal(0L, Convert.ToInt64(Database.Scalar("SELECT COUNT(*) FROM \"USER\" WHERE \"USERGUID\" = '" + ExportedJdoe + "'")));
+         Assert.Equal(1L, Count("SELECT COUNT(*) FROM \"USER\" WHERE \"USERNAME\" = 'jdoe'"));
+         Assert.Equal(0L, Count("SELECT COUNT(*) FROM \"USER\" WHERE \"USERGUID\" = '" + ExportedJdoe + "'"));
          // Memberships in the target repository, with the user GUID, policy and role ids translated.
          Assert.Equal("1/2/5", Text("SELECT \"REPID\" || '/' || \"USERREPSECPOLID\" || '/' || \"USERREPMAINROLEID\" FROM \"USERREPOSITORY\" WHERE \"USERGUID\" = '" + Ann + "'"));
          Assert.Equal("1/2/5", Text("SELECT \"REPID\" || '/' || \"USERREPSECPOLID\" || '/' || \"USERREPMAINROLEID\" FROM \"USERREPOSITORY\" WHERE \"USERGUID\" = '" + Existing + "'"));
@@ -76,13 +62,13 @@ namespace Security.Tests
       {
          Database.Reset();
          ExistingUser();
-         string package = Package("sections2update",
+         string package = Program.Copy("sections2update",
             "Users.json", "{\"UserGUID\":\"" + Existing + "\",\"UserNameSpace\":\"master\",\"UserName\":\"jdoe\",\"UserAutTypeName\":\"local\",\"UserEMail\":\"jdoe@example.com\",\"UserFirstName\":\"Changed\",\"UserLastName\":\"Doe\","
                         + "\"Attribute\":[{\"UserAttId\":\"Department\",\"UserAttIsMV\":false,\"UserAttVal\":\"HR\"}]}\n",
             "UserRepositories.json", "");
          Assert.Contains(">>> Success", Program.Run(package: package, update: false));
          Assert.Equal("Jane", Text("SELECT \"USERFIRSTNAME\" FROM \"USER\" WHERE \"USERGUID\" = '" + Existing + "'"));
-         Assert.Equal(0L, Convert.ToInt64(Database.Scalar("SELECT COUNT(*) FROM \"USERATT\" WHERE \"USERGUID\" = '" + Existing + "'")));
+         Assert.Equal(0L, Count("SELECT COUNT(*) FROM \"USERATT\" WHERE \"USERGUID\" = '" + Existing + "'"));
          // The same package with UpdateUser on updates the user and its attributes.
          Assert.Contains(">>> Success", Program.Run(package: package, update: true));
          Assert.Equal("Changed", Text("SELECT \"USERFIRSTNAME\" FROM \"USER\" WHERE \"USERGUID\" = '" + Existing + "'"));
@@ -94,13 +80,13 @@ namespace Security.Tests
       {
          Database.Reset();
          // Role 99 is in no package file, so the membership names a role the target repository lacks.
-         string package = Package("sections2refused",
+         string package = Program.Copy("sections2refused",
             "UserMemRoles.json", "{\"RepId\":7,\"UserGUID\":\"" + Smith + "\",\"UserMemRoleRoleId\":99}\n");
          string output = Program.Run(package: package, update: true);
          Assert.Contains("UserMemRoleBC: No matching 'Role'.(42)", output);
          Assert.Contains(">>> Error", output);
-         Assert.Equal(0L, Convert.ToInt64(Database.Scalar("SELECT COUNT(*) FROM \"USER\" WHERE \"USERGUID\" = '" + Smith + "'")));
-         Assert.Equal(0L, Convert.ToInt64(Database.Scalar("SELECT COUNT(*) FROM \"COUNTRY\"")));
+         Assert.Equal(0L, Count("SELECT COUNT(*) FROM \"USER\" WHERE \"USERGUID\" = '" + Smith + "'"));
+         Assert.Equal(0L, Count("SELECT COUNT(*) FROM \"COUNTRY\""));
       }
    }
 }

@@ -1,7 +1,6 @@
 using System;
-using System.IO;
-using GeneXus.Security.API;
 using Xunit;
+using static Security.Tests.Database;
 
 namespace Security.Tests
 {
@@ -17,29 +16,7 @@ namespace Security.Tests
       const string CustomerRead = "a3b5c7d9-1e2f-4a3b-9c4d-5e6f7a8b9c01";
       const string JSmith = "5b0e7c1a-2f4d-4a8e-9c3b-6d1f0a2e4b71";
 
-      static long Count( string sql ) => Convert.ToInt64(Database.Scalar(sql));
-
-      static string Text( string sql ) => Convert.ToString(Database.Scalar(sql));
-
       static long AppId( string guid ) => Count("SELECT \"APPID\" FROM \"APPLICATION\" WHERE \"REPID\" = 1 AND \"APPGUID\" = '" + guid + "'");
-
-      /// <summary>The program's command line as Program.Run gives it, with the Apps selection as JSON (argument 20).</summary>
-      static string RunWithApps( string appsJson )
-      {
-         string[] args = { "admin", "admin123", "admin", Program.Package("package"), "true", "true", "true", "true", "", "", "true", "true", "", "false", Program.MasterRepository, "", "true", "true", "", appsJson, "" };
-         TextWriter saved = Console.Out;
-         StringWriter output = new StringWriter();
-         Console.SetOut(output);
-         try
-         {
-            new brivotor().executeCmdLine(args);
-         }
-         finally
-         {
-            Console.SetOut(saved);
-         }
-         return output.ToString();
-      }
 
       [Fact]
       public void AllApplicationsImportWithTheirIdsMapped( )
@@ -95,13 +72,13 @@ namespace Security.Tests
       public void CustomListImportsTheListedApplicationsAndThePermissionsAsked( )
       {
          Database.Reset();
-         string output = RunWithApps("{\"Importtype\":\"C\",\"Customimporttype\":[{\"Guid\":\"" + Backoffice + "\",\"Importpermissions\":true}]}");
+         string output = Program.Run(update: true, apps: "", appsJson: "{\"Importtype\":\"C\",\"Customimporttype\":[{\"Guid\":\"" + Backoffice + "\",\"Importpermissions\":true}]}");
          Assert.Contains(">>> Success", output);
          Assert.Equal(1L, Count("SELECT COUNT(*) FROM \"APPLICATION\""));
          Assert.Equal(2L, Count("SELECT COUNT(*) FROM \"APPPERMISSION\" WHERE \"APPID\" = " + AppId(Backoffice)));
          Assert.Equal(1L, Count("SELECT COUNT(*) FROM \"ROLEAPPPRM\""));
          Database.Reset();
-         output = RunWithApps("{\"Importtype\":\"C\",\"Customimporttype\":[{\"Guid\":\"" + Portal + "\",\"Importpermissions\":false}]}");
+         output = Program.Run(update: true, apps: "", appsJson: "{\"Importtype\":\"C\",\"Customimporttype\":[{\"Guid\":\"" + Portal + "\",\"Importpermissions\":false}]}");
          Assert.Contains(">>> Success", output);
          Assert.Equal(Portal, Text("SELECT \"APPGUID\" FROM \"APPLICATION\""));
          Assert.Equal(1L, Count("SELECT COUNT(*) FROM \"APPENVIRONMENT\""));

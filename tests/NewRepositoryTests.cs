@@ -4,6 +4,7 @@ using GeneXus.Configuration;
 using GeneXus.Utils;
 using Jalnora.Security.API;
 using Xunit;
+using static Security.Tests.Database;
 
 namespace Security.Tests
 {
@@ -21,19 +22,9 @@ namespace Security.Tests
          + "\"AdministratorUserName\":\"boss\",\"AdministratorUserPassword\":\"Boss-pwd-1\",\"ConnectionUserName\":\"salesconn\",\"ConnectionUserPassword\":\"Conn-pwd-1\"}";
 
       /// <summary>The test package with one role, the one the administrator is given.</summary>
-      static string Package( )
-      {
-         string dir = Path.Combine(Database.Dir, "data", "newrepository");
-         Directory.CreateDirectory(dir);
-         foreach ( string f in Directory.GetFiles(Path.Combine(Database.Dir, "data", "package")) )
-            File.Copy(f, Path.Combine(dir, Path.GetFileName(f)), true);
-         File.WriteAllText(Path.Combine(dir, "Roles.json"), "{\"RepId\":1,\"RoleId\":7,\"RoleGUID\":\"" + AdminRoleGuid + "\",\"RoleExtId\":\"\",\"RoleName\":\"Sales administrator\",\"RoleDsc\":\"Sales administrator\"}\n");
-         return "newrepository";
-      }
+      static string Package( ) => Program.Copy("newrepository", "Roles.json", "{\"RepId\":1,\"RoleId\":7,\"RoleGUID\":\"" + AdminRoleGuid + "\",\"RoleExtId\":\"\",\"RoleName\":\"Sales administrator\",\"RoleDsc\":\"Sales administrator\"}\n");
 
-      static long Count( string sql ) => Convert.ToInt64(Database.Scalar(sql));
-
-      static string AdminGuid( ) => Convert.ToString(Database.Scalar("SELECT \"USERGUID\" FROM \"USER\" WHERE \"USERNAMESPACE\" = 'sales' AND \"USERNAME\" = 'boss' AND \"USERAUTTYPENAME\" = 'local'"));
+      static string AdminGuid( ) => Text("SELECT \"USERGUID\" FROM \"USER\" WHERE \"USERNAMESPACE\" = 'sales' AND \"USERNAME\" = 'boss' AND \"USERAUTTYPENAME\" = 'local'");
 
       static string ConnectionFile( )
       {
@@ -51,9 +42,9 @@ namespace Security.Tests
          string output = Program.Run(connectionFile: connectionFile, createNew: true, repositoryCreateJson: Json("sales"));
          Assert.Contains(">>> Success", output);
 
-         long repId = Convert.ToInt64(Database.Scalar("SELECT \"REPID\" FROM \"REPOSITORY\" WHERE \"REPGUID\" = '" + RepositoryGuid + "'"));
+         long repId = Count("SELECT \"REPID\" FROM \"REPOSITORY\" WHERE \"REPGUID\" = '" + RepositoryGuid + "'");
          Assert.NotEqual(1L, repId);
-         Assert.Equal("sales", Convert.ToString(Database.Scalar("SELECT \"REPNAMESPACE\" FROM \"REPOSITORY\" WHERE \"REPID\" = " + repId)).Trim());
+         Assert.Equal("sales", Text("SELECT \"REPNAMESPACE\" FROM \"REPOSITORY\" WHERE \"REPID\" = " + repId).Trim());
          Assert.Equal(1L, Count("SELECT COUNT(*) FROM \"REPOSITORYCONNECTION\" WHERE \"REPID\" = " + repId + " AND \"REPCONNAME\" = 'Sales' AND \"REPCONUSER\" = 'salesconn'"));
          Assert.Equal(1L, Count("SELECT COUNT(*) FROM \"AUTHENTICATIONTYPE\" WHERE \"REPID\" = " + repId + " AND \"AUTTYPENAME\" = 'local' AND \"AUTTYPEISENA\" = 1"));
          string adminGuid = AdminGuid();
@@ -82,7 +73,7 @@ namespace Security.Tests
          string output = Program.Run(package: Package(), connectionFile: connectionFile, createNew: true, repositoryCreateJson: Json("sales"), adminRoleGuid: AdminRoleGuid);
          Assert.Contains(">>> Success", output);
 
-         long repId = Convert.ToInt64(Database.Scalar("SELECT \"REPID\" FROM \"REPOSITORY\" WHERE \"REPGUID\" = '" + RepositoryGuid + "'"));
+         long repId = Count("SELECT \"REPID\" FROM \"REPOSITORY\" WHERE \"REPGUID\" = '" + RepositoryGuid + "'");
          Assert.Equal(1L, Count("SELECT COUNT(*) FROM \"ROLE\" WHERE \"ROLEGUID\" = '" + AdminRoleGuid + "' AND \"REPID\" = " + repId));
          Assert.Equal(0L, Count("SELECT COUNT(*) FROM \"ROLE\" WHERE \"ROLEGUID\" = '" + AdminRoleGuid + "' AND \"REPID\" = 1"));
          Assert.Equal(1L, Count("SELECT COUNT(*) FROM \"USERMEMROLE\" M JOIN \"ROLE\" R ON R.\"REPID\" = M.\"REPID\" AND R.\"ROLEID\" = M.\"USERMEMROLEROLEID\" WHERE M.\"USERGUID\" = '" + AdminGuid() + "' AND R.\"ROLEGUID\" = '" + AdminRoleGuid + "'"));

@@ -14,7 +14,7 @@ namespace Security.Tests
          Assert.Contains("The user password is not valid.", output);
          Assert.Contains(">>> Error", output);
          Assert.DoesNotContain("Previous data recopilation", output);
-         Assert.Equal(1L, Convert.ToInt64(Database.Scalar("SELECT COUNT(*) FROM \"REPOSITORY\"")));
+         Assert.Equal(1L, Database.Count("SELECT COUNT(*) FROM \"REPOSITORY\""));
       }
 
       [Fact]

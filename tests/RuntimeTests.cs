@@ -65,7 +65,7 @@ namespace Security.Tests
          Assert.Equal(0, pr.getStatus(3));
          context.CommitDataStores("test", pr);
          context.CloseConnections();
-         Assert.Equal(6L, Convert.ToInt64(Database.Scalar("SELECT \"APPNUMLAST\" FROM \"APPLICATIONNUM\" WHERE \"REPID\" = 1 AND \"APPID\" = 7")));
+         Assert.Equal(6L, Database.Count("SELECT \"APPNUMLAST\" FROM \"APPLICATIONNUM\" WHERE \"REPID\" = 1 AND \"APPID\" = 7"));
       }
    }
 }
