@@ -11,10 +11,9 @@ namespace GeneXus.Security.API {
       {
          context = (GeneXus.Application.IGxContext)(new GeneXus.Application.GxContext());
          GeneXus.Data.NTier.DataStoreUtil.LoadDataStores( context);
-         // Both data stores are looked up by name from the same context. The two names differ only
-         // in letter case.
+         // Both data stores are looked up by name from the same context.
          dsGAM = context.GetDataStore("GAM");
-         dsDefault = context.GetDataStore("Gam");
+         dsDefault = context.GetDataStore("Default");
          IsMain = true;
          // The theme is set only here, so an instance that shares a caller's context keeps
          // whatever theme that context already has.
@@ -23,7 +22,7 @@ namespace GeneXus.Security.API {
 
       /// <summary>
       /// Shares the caller's context instead of creating one. LoadDataStores is not called here, so
-      /// the "GAM" and "Gam" lookups depend on the caller's context already having its data stores
+      /// the "GAM" and "Default" lookups depend on the caller's context already having its data stores
       /// loaded.
       /// </summary>
       public importrepository( GeneXus.Application.IGxContext context )
@@ -31,7 +30,7 @@ namespace GeneXus.Security.API {
          this.context = context;
          IsMain = false;
          dsGAM = context.GetDataStore("GAM");
-         dsDefault = context.GetDataStore("Gam");
+         dsDefault = context.GetDataStore("Default");
       }
 
       /// <summary>
