@@ -1,5 +1,7 @@
 using System;
 using System.IO;
+using GeneXus.Utils;
+using Jalnora.Security.API;
 using Xunit;
 
 namespace Security.Tests
@@ -42,6 +44,15 @@ namespace Security.Tests
          string xml = File.ReadAllText(file);
          Assert.StartsWith("<ConnectionCollection>", xml.Trim());
          Assert.Contains("<Repository>" + Program.MasterRepository + "</Repository>", xml);
+      }
+
+      [Fact]
+      public void GivenTextWithoutAConnectionWritesNoFile( )
+      {
+         string file = Path.Combine(Database.Dir, "data", "empty.gam");
+         File.Delete(file);
+         new generateconnectiongamfile().execute(new GXBaseCollection<SdtConnection>(), file, "<ConnectionCollection/>");
+         Assert.False(File.Exists(file));
       }
    }
 }

@@ -98,11 +98,10 @@ namespace Jalnora.Security.API
                AV17ConnectionGamText = AV16ConnectionFileText;
                AV11isOK = true;
             }
-            // If the repository file could not be generated, nothing is written, no message is
-            // shown, and AV18Errors is discarded.
-            if ( AV11isOK )
+            // If the repository file could not be generated, or the text holds no connection,
+            // nothing is written, no message is shown, and AV18Errors is discarded.
+            if ( AV11isOK && AV8ConnectionCollection.FromXml(AV17ConnectionGamText, null, "ConnectionCollection", "") && ( AV8ConnectionCollection.Count > 0 ) )
             {
-               AV8ConnectionCollection.FromXml(AV17ConnectionGamText, null, "ConnectionCollection", "");
                // Only the first connection of the parsed collection is kept; any others are
                // dropped before writing.
                AV12Connection = ((SdtConnection)AV8ConnectionCollection.Item(1));
