@@ -21,7 +21,7 @@ namespace GeneXus.Security.API
 			this.context = context;
 			IsMain = false;
 			dsGAM = context.GetDataStore("GAM");
-			dsDefault = context.GetDataStore("Gam");
+			dsDefault = context.GetDataStore("Default");
 		}
 
 		/// <summary>
@@ -33,7 +33,7 @@ namespace GeneXus.Security.API
 			context = new GxContext( );
 			DataStoreUtil.LoadDataStores( context);
 			dsGAM = context.GetDataStore("GAM");
-			dsDefault = context.GetDataStore("Gam");
+			dsDefault = context.GetDataStore("Default");
 			IsMain = true;
 			context.SetDefaultTheme( "Modern", false );
 		}
