@@ -8,7 +8,7 @@ using static Security.Tests.Database;
 namespace Security.Tests
 {
    /// <summary>
-   /// Import sections 1 (issue 6): system parameters, repositories and connections, auditory actions, browsers,
+   /// Import sections 1: system parameters, repositories and connections, auditory actions, browsers,
    /// operating systems, authentication types, security policies and roles. The runs import a copy of the test
    /// package that holds only these files, so the summary counts are this section's.
    /// </summary>

@@ -4,7 +4,7 @@ using static Security.Tests.Database;
 
 namespace Security.Tests
 {
-   /// <summary>Import sections 2 (issue 7): countries, users, their repositories and memberships, through the program's chain.</summary>
+   /// <summary>Import sections 2: countries, users, their repositories and memberships, through the program's chain.</summary>
    public class ImportSections2Tests
    {
       const string Existing = "e1e1e1e1-0000-4000-8000-00000000000e";

@@ -5,7 +5,7 @@ using static Security.Tests.Database;
 namespace Security.Tests
 {
    /// <summary>
-   /// Import sections 3 (issue 8): applications, environments, token types, permissions, menus, application roles and
+   /// Import sections 3: applications, environments, token types, permissions, menus, application roles and
    /// the permissions of roles and users, with the Apps selection. The package's applications 3 and 4 (repository 7)
    /// refer to role 2 of Roles.json and to user jsmith of Users.json, so the runs import roles and users (update).
    /// </summary>

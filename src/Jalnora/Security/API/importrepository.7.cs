@@ -178,7 +178,7 @@ namespace Jalnora.Security.API
       }
 
       /// <summary>
-      /// Creates the new repository from AV110RepositoryCreate (issue 9 writes it).
+      /// Creates the new repository from AV110RepositoryCreate through gamrepositorynew_internal.
       /// </summary>
       protected void S431( )
       {
